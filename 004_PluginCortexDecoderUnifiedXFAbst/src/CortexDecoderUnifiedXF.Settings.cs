@@ -1,0 +1,7 @@
+using System.Resources;
+
+namespace Plugin.CortexDecoderUnifiedXF.Abstractions
+{
+    #region Settings
+    #endregion
+}

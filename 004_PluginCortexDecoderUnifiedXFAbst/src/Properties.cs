@@ -62,17 +62,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         public bool enabled { set; get; }
     }
 
-    /// <summary>
-    /// The default is NoChecksum, the first member.
-    /// </summary>
-    public enum Code11ChecksumEnum
-    {
-        NoChecksum,
-        OneChecksum,
-        TwoChecksums,
-        Either,
-    }
-
     public class Code11Properties
     {
         public bool enabled { set; get; }
@@ -89,18 +78,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
     public class Code32Properties
     {
         public bool enabled { set; get; }
-    }
-
-    /// <summary>
-    /// Checksum enums of this shape default to NoChecksum. The WithStrip and WithoutStrip members
-    /// decide whether the check character stays in the output.
-    /// </summary>
-    public enum Code39ChecksumEnum
-    {
-        NoChecksum,
-        ChecksumWithStrip,
-        ChecksumWithoutStrip,
-        Either,
     }
 
     public class Code39Properties
@@ -124,13 +101,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
     {
         public bool enabled { set; get; }
         public int minimumLength { set; get; }
-    }
-
-    public enum DataMatrixPolarityEnum
-    {
-        DarkOnLight,
-        LightOnDark,
-        Either,
     }
 
     /// <summary>
@@ -173,13 +143,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         public bool supplementRequired { set; get; }
     }
 
-    public enum GridMatrixPolarityEnum
-    {
-        DarkOnLight,
-        LightOnDark,
-        Either,
-    }
-
     public class GridMatrixProperties
     {
         public bool enabled { set; get; }
@@ -213,27 +176,11 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         public bool enabled { set; get; }
     }
 
-    public enum IATA2of5ChecksumEnum
-    {
-        NoChecksum,
-        ChecksumWithStrip,
-        ChecksumWithoutStrip,
-        Either,
-    }
-
     public class IATA2of5Properties
     {
         public bool enabled { set; get; }
         public IATA2of5ChecksumEnum checksum { set; get; }
         public int minimumLength { set; get; }
-    }
-
-    public enum Interleaved2of5ChecksumEnum
-    {
-        NoChecksum,
-        ChecksumWithStrip,
-        ChecksumWithoutStrip,
-        Either,
     }
 
     public class Interleaved2of5Properties
@@ -254,12 +201,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
     public class KoreaPostProperties
     {
         public bool enabled { set; get; }
-    }
-
-    public enum Matrix2of5ChecksumEnum
-    {
-        NoChecksum,
-        Checksum,
     }
 
     public class Matrix2of5Properties
@@ -283,28 +224,12 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         public bool enabled { set; get; }
     }
 
-    /// <summary>
-    /// There is no no-checksum member here, so the default is Mod10.
-    /// </summary>
-    public enum MSIPlesseyChecksumEnum
-    {
-        Mod10,
-        Mod10Mod10,
-        Mod11Mod10,
-    }
-
     public class MSIPlesseyProperties
     {
         public bool enabled { set; get; }
         public MSIPlesseyChecksumEnum checksum { set; get; }
         public bool stripChecksumEnabled { set; get; }
         public int minimumLength { set; get; }
-    }
-
-    public enum NEC2of5ChecksumEnum
-    {
-        NoChecksum,
-        Checksum,
     }
 
     public class NEC2of5Properties
@@ -323,13 +248,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         public bool enabled { set; get; }
     }
 
-    public enum QRPolarityEnum
-    {
-        DarkOnLight,
-        LightOnDark,
-        Either,
-    }
-
     public class QRProperties
     {
         public bool enabled { set; get; }
@@ -341,14 +259,6 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
     public class RoyalMailProperties
     {
         public bool enabled { set; get; }
-    }
-
-    public enum Straight2of5ChecksumEnum
-    {
-        NoChecksum,
-        ChecksumWithStrip,
-        ChecksumWithoutStrip,
-        Either,
     }
 
     public class Straight2of5Properties

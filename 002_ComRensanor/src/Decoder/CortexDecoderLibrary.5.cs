@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Rensanor.Decoder {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.decoder']/class[@name='CortexDecoderLibrary']"
-	[global::Android.Runtime.RegisterAttribute ("com/rensanor/decoder/CortexDecoderLibrary", DoNotGenerateAcw=true)]
 	public partial class CortexDecoderLibrary : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.decoder']/class[@name='CortexDecoderLibrary']/method[@name='setEncodingCharsetName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setEncodingCharsetName", "(Ljava/lang/String;)V", "GetSetEncodingCharsetName_Ljava_lang_String_Handler")]

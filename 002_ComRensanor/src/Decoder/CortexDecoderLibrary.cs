@@ -6,6 +6,136 @@ namespace Com.Rensanor.Decoder
 {
 	[global::Android.Runtime.Register ("com/rensanor/decoder/CortexDecoderLibrary", DoNotGenerateAcw=true)]
 	public partial class CortexDecoderLibrary : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/rensanor/decoder/CortexDecoderLibrary", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CortexDecoderLibrary); }
+		}
+
+		protected CortexDecoderLibrary (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_SetLicenseKeyString_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_activateLicense_Ljava_lang_String_;
+		static Delegate cb_captureCurrentImageInBuffer;
+		static Delegate cb_changeBeepPlayerSound_Ljava_lang_String_;
+		static Delegate cb_closeCamera;
+		static Delegate cb_closeSharedObject;
+		static Delegate cb_currentSizeOfDecoderVideo;
+		static Delegate cb_decoderTimeLimitInMilliseconds_I;
+		static Delegate cb_decoderVersion;
+		static Delegate cb_decoderVersionLevel;
+		static Delegate cb_doDecodeForResult_arrayBII;
+		static Delegate cb_doDecode_Ljava_nio_ByteBuffer_III;
+		static Delegate cb_doDecode_arrayBIII;
+		static Delegate cb_getFocusDistance;
+		static Delegate cb_getLicenseExpirationDate;
+		static Delegate cb_getLicensedPerformanceFeatures;
+		static Delegate cb_getSupportedCameraTypes;
+		static Delegate cb_getSupportedFocusModes;
+		static Delegate cb_getSupportedWhiteBalance;
+		static Delegate cb_getZoomRatios;
+		static Delegate cb_isAutoFocusResetByCount;
+		static Delegate cb_libraryVersion;
+		static Delegate cb_loadLicenseFile_Ljava_lang_String_;
+		static Delegate cb_lowContrastDecodingEnabled_Z;
+		static Delegate cb_playBeepSound;
+		static Delegate cb_regionOfInterestHeight_I;
+		static Delegate cb_regionOfInterestLeft_I;
+		static Delegate cb_regionOfInterestTop_I;
+		static Delegate cb_regionOfInterestWidth_I;
+		static Delegate cb_setAutoFocusAndInterval_Z;
+		static Delegate cb_setAutoFocusResetByCount_Z;
+		static Delegate cb_setCallback_Lcom_rensanor_decoder_CortexDecoderLibraryCallback_;
+		static Delegate cb_setCameraType_Lcom_rensanor_camera_CameraType_;
+		static Delegate cb_setCameraZoom_ZF;
+		static Delegate cb_setCustomMode_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_CustomMode_;
+		static Delegate cb_setDPMProperty_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_DPMType_;
+		static Delegate cb_setDataFormatting_Ljava_lang_String_;
+		static Delegate cb_setDataParsingProperty_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_DataParsingType_Ljava_lang_String_;
+		static Delegate cb_setDecoderResolution_Lcom_rensanor_camera_Resolution_;
+		static Delegate cb_setDecoderToleranceLevel_I;
+		static Delegate cb_setDuplicateDelay_I;
+		static Delegate cb_setEDKCustomerID_Ljava_lang_String_;
+		static Delegate cb_setEncodingCharsetName_Ljava_lang_String_;
+		static Delegate cb_setExactlyNBarcodes_Z;
+		static Delegate cb_setExposureCompensation_I;
+		static Delegate cb_setExposureSensitivity_Ljava_lang_String_;
+		static Delegate cb_setFixedExposureTime_Ljava_lang_Long_;
+		static Delegate cb_setFocusDistance_F;
+		static Delegate cb_setFocus_Lcom_rensanor_camera_Focus_;
+		static Delegate cb_setLicenseCallback_Lcom_rensanor_licensing_LicenseCallback_;
+		static Delegate cb_setNumberOfBarcodesToDecode_I;
+		static Delegate cb_setPreprocessType_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_PreprocessType_;
+		static Delegate cb_setRegionOfInterest_IIIIZ;
+		static Delegate cb_setTorch_Z;
+		static Delegate cb_setVerificationType_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_VerificationType_;
+		static Delegate cb_setWhiteBalance_ZLjava_lang_String_;
+		static Delegate cb_startCameraPreview;
+		static Delegate cb_startDecoding;
+		static Delegate cb_stopCameraPreview;
+		static Delegate cb_stopDecoding;
+		static IntPtr id_CRD_Set_II;
+		static IntPtr id_CRD_Set_ILjava_nio_ByteBuffer_;
+		static IntPtr id_CRD_Set_IZ;
+		static IntPtr id_getFixedExposureTimeRange;
+		static IntPtr id_getFocusDistance;
+		static IntPtr id_getLicenseExpirationDate;
+		static IntPtr id_getLicensedPerformanceFeatures;
+		static IntPtr id_getSupportedCameraTypes;
+		static IntPtr id_getSupportedFocusModes;
+		static IntPtr id_getSupportedWhiteBalance;
+		static IntPtr id_getZoomRatios;
+		static IntPtr id_isAutoFocusResetByCount;
+		static IntPtr id_libraryVersion;
+		static IntPtr id_loadLicenseFile_Ljava_lang_String_;
+		static IntPtr id_lowContrastDecodingEnabled_Z;
+		static IntPtr id_playBeepSound;
+		static IntPtr id_regionOfInterestHeight_I;
+		static IntPtr id_regionOfInterestLeft_I;
+		static IntPtr id_regionOfInterestTop_I;
+		static IntPtr id_regionOfInterestWidth_I;
+		static IntPtr id_setAutoFocusAndInterval_Z;
+		static IntPtr id_setAutoFocusResetByCount_Z;
+		static IntPtr id_setCallback_Lcom_rensanor_decoder_CortexDecoderLibraryCallback_;
+		static IntPtr id_setCameraType_Lcom_rensanor_camera_CameraType_;
+		static IntPtr id_setCameraZoom_ZF;
+		static IntPtr id_setCustomMode_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_CustomMode_;
+		static IntPtr id_setDPMProperty_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_DPMType_;
+		static IntPtr id_setDataFormatting_Ljava_lang_String_;
+		static IntPtr id_setDataParsingProperty_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_DataParsingType_Ljava_lang_String_;
+		static IntPtr id_setDecoderResolution_Lcom_rensanor_camera_Resolution_;
+		static IntPtr id_setDecoderToleranceLevel_I;
+		static IntPtr id_setDuplicateDelay_I;
+		static IntPtr id_setEDKCustomerID_Ljava_lang_String_;
+		static IntPtr id_setEncodingCharsetName_Ljava_lang_String_;
+		static IntPtr id_setExactlyNBarcodes_Z;
+		static IntPtr id_setExposureCompensation_I;
+		static IntPtr id_setExposureSensitivity_Ljava_lang_String_;
+		static IntPtr id_setFixedExposureTime_Ljava_lang_Long_;
+		static IntPtr id_setFocusDistance_F;
+		static IntPtr id_setFocus_Lcom_rensanor_camera_Focus_;
+		static IntPtr id_setLicenseCallback_Lcom_rensanor_licensing_LicenseCallback_;
+		static IntPtr id_setNumberOfBarcodesToDecode_I;
+		static IntPtr id_setPreprocessType_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_PreprocessType_;
+		static IntPtr id_setRegionOfInterest_IIIIZ;
+		static IntPtr id_setTorch_Z;
+		static IntPtr id_setVerificationType_Lcom_rensanor_decoder_CortexDecoderLibrary_CD_VerificationType_;
+		static IntPtr id_setWhiteBalance_ZLjava_lang_String_;
+		static IntPtr id_sharedObject_Landroid_content_Context_Ljava_lang_String_;
+		static IntPtr id_startCameraPreview;
+		static IntPtr id_startDecoding;
+		static IntPtr id_stopCameraPreview;
+		static IntPtr id_stopDecoding;
+		static IntPtr id_stringFromSymbologyType_Lcom_rensanor_symbology_SymbologyType_;
 
 #pragma warning disable 0169
 		/// <summary>

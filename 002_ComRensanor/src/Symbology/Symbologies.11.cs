@@ -564,6 +564,47 @@ namespace Com.Rensanor.Symbology
 			static IntPtr id_setSupplemental2DigitDecodingEnabled_Landroid_content_Context_Z;
 			static Delegate cb_setSupplemental5DigitDecodingEnabled_Landroid_content_Context_Z;
 			static IntPtr id_setSupplemental5DigitDecodingEnabled_Landroid_content_Context_Z;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.EAN8Properties']/method[@name='isStripCheckDigitEnabled' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+			[Register ("isStripCheckDigitEnabled", "(Landroid/content/Context;)Z", "GetIsStripCheckDigitEnabled_Landroid_content_Context_Handler")]
+			public virtual unsafe bool IsStripCheckDigitEnabled (global::Android.Content.Context p0)
+			{
+				if (id_isStripCheckDigitEnabled_Landroid_content_Context_ == IntPtr.Zero)
+					id_isStripCheckDigitEnabled_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isStripCheckDigitEnabled", "(Landroid/content/Context;)Z");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isStripCheckDigitEnabled_Landroid_content_Context_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isStripCheckDigitEnabled", "(Landroid/content/Context;)Z"), __args);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetSavePropertiesHandler ()
+			{
+				if (cb_saveProperties == null)
+					cb_saveProperties = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SaveProperties);
+				return cb_saveProperties;
+			}
+
+			static void n_SaveProperties (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Rensanor.Symbology.Symbologies.EAN8Properties __this = global::Java.Lang.Object.GetObject<global::Com.Rensanor.Symbology.Symbologies.EAN8Properties> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.SaveProperties ();
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.EAN8Properties']/method[@name='saveProperties' and count(parameter)=0]"
+			[Register ("saveProperties", "()V", "GetSavePropertiesHandler")]
+			public virtual void SaveProperties ()
+			{
+				if (id_saveProperties == IntPtr.Zero)
+					id_saveProperties = JNIEnv.GetMethodID (class_ref, "saveProperties", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveProperties);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveProperties", "()V"));
+			}
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace Com.Rensanor.Symbology
 {
 	public sealed partial class Symbologies : global::Java.Lang.Object
 	{
+		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$GoCodeProperties", DoNotGenerateAcw=true)]
 		public partial class GoCodeProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties
 		{
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.GoCodeProperties']/field[@name='polarity']"
@@ -35,6 +36,24 @@ namespace Com.Rensanor.Symbology
 					}
 				}
 			}
+
+			internal static new IntPtr java_class_handle;
+			static Delegate cb_getPolarity_Landroid_content_Context_;
+			static Delegate cb_isEnabled_Landroid_content_Context_;
+			static Delegate cb_restoreSavedSettings_Landroid_content_Context_;
+			static Delegate cb_saveProperties;
+			static Delegate cb_setDefaults_Landroid_content_Context_;
+			static Delegate cb_setEnabled_Landroid_content_Context_Z;
+			static Delegate cb_setPolarity_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_GoCodePropertiesPolarity_;
+			static IntPtr id_ctor;
+			static IntPtr id_getPolarity_Landroid_content_Context_;
+			static IntPtr id_isEnabled_Landroid_content_Context_;
+			static IntPtr id_restoreSavedSettings_Landroid_content_Context_;
+			static IntPtr id_saveProperties;
+			static IntPtr id_setDefaults_Landroid_content_Context_;
+			static IntPtr id_setEnabled_Landroid_content_Context_Z;
+			static IntPtr id_setPolarity_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_GoCodePropertiesPolarity_;
+			static IntPtr polarity_jfieldId;
 
 			internal static new IntPtr class_ref {
 				get {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Rensanor.Symbology {
-	[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies", DoNotGenerateAcw=true)]
 	public sealed partial class Symbologies : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.HongKong2of5Properties']"
 		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$HongKong2of5Properties", DoNotGenerateAcw=true)]

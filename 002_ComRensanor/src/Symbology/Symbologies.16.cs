@@ -8,6 +8,7 @@ namespace Com.Rensanor.Symbology
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.IATA2of5Properties']"
 			public partial class IATA2of5Properties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
 
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
 			/// <summary>
 			/// The Register attribute on GetMinChars names this method as a string, so renaming it
 			/// breaks native registration at runtime. The delegate is built once and cached, which
@@ -218,6 +219,7 @@ namespace Com.Rensanor.Symbology
 				global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.SetDefaults (p0);
 			}
+#endif
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.IATA2of5Properties']/method[@name='setDefaults' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 			[Register ("setDefaults", "(Landroid/content/Context;)V", "GetSetDefaults_Landroid_content_Context_Handler")]
@@ -234,6 +236,7 @@ namespace Com.Rensanor.Symbology
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(Landroid/content/Context;)V"), __args);
 			}
 
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
 			static Delegate GetSetEnabled_Landroid_content_Context_ZHandler ()
 			{
 				if (cb_setEnabled_Landroid_content_Context_Z == null)
@@ -250,6 +253,7 @@ namespace Com.Rensanor.Symbology
 				global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.SetEnabled (p0, p1);
 			}
+#endif
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.IATA2of5Properties']/method[@name='setEnabled' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='boolean']]"
 			[Register ("setEnabled", "(Landroid/content/Context;Z)V", "GetSetEnabled_Landroid_content_Context_ZHandler")]
@@ -267,6 +271,7 @@ namespace Com.Rensanor.Symbology
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Landroid/content/Context;Z)V"), __args);
 			}
 
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
 			static Delegate GetSetMinChars_Landroid_content_Context_IHandler ()
 			{
 				if (cb_setMinChars_Landroid_content_Context_I == null)
@@ -283,6 +288,7 @@ namespace Com.Rensanor.Symbology
 				global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.SetMinChars (p0, p1);
 			}
+#endif
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.IATA2of5Properties']/method[@name='setMinChars' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
 			[Register ("setMinChars", "(Landroid/content/Context;I)V", "GetSetMinChars_Landroid_content_Context_IHandler")]

@@ -328,6 +328,29 @@ namespace Com.Rensanor.Symbology {
 					cb_setDefaults_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetDefaults_Landroid_content_Context_));
 				return cb_setDefaults_Landroid_content_Context_;
 			}
+
+#pragma warning disable 0169
+			static void n_SetDefaults_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Rensanor.Symbology.Symbologies.Code11Properties __this = global::Java.Lang.Object.GetObject<global::Com.Rensanor.Symbology.Symbologies.Code11Properties> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.SetDefaults (p0);
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Code11Properties']/method[@name='setDefaults' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+			[Register ("setDefaults", "(Landroid/content/Context;)V", "GetSetDefaults_Landroid_content_Context_Handler")]
+			public virtual unsafe void SetDefaults (global::Android.Content.Context p0)
+			{
+				if (id_setDefaults_Landroid_content_Context_ == IntPtr.Zero)
+					id_setDefaults_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setDefaults", "(Landroid/content/Context;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDefaults_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(Landroid/content/Context;)V"), __args);
+			}
 		}
 	}
 }

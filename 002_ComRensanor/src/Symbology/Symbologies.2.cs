@@ -8,6 +8,7 @@ namespace Com.Rensanor.Symbology {
 	public sealed partial class Symbologies : Java.Lang.Object {
 		// com.rensanor.symbology.Symbologies$AztecProperties
 		public partial class AztecProperties : Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.cs, whose copies the build takes
 			#pragma warning disable 0169
 			/// <summary>
 			/// The runtime finds this handler only by the name string in the Register attribute
@@ -121,6 +122,7 @@ namespace Com.Rensanor.Symbology {
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Landroid/content/Context;Z)V"), __args);
 			}
+#endif
 
 #pragma warning disable 0169
 			static Delegate GetSetMirrorDecodingEnabled_Landroid_content_Context_ZHandler ()
@@ -559,6 +561,20 @@ namespace Com.Rensanor.Symbology {
 #pragma warning restore 0169
 
 			static IntPtr id_setDefaults_Landroid_content_Context_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.BC412Properties']/method[@name='setDefaults' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+			[Register ("setDefaults", "(Landroid/content/Context;)V", "GetSetDefaults_Landroid_content_Context_Handler")]
+			public virtual unsafe void SetDefaults (global::Android.Content.Context p0)
+			{
+				if (id_setDefaults_Landroid_content_Context_ == IntPtr.Zero)
+					id_setDefaults_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setDefaults", "(Landroid/content/Context;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDefaults_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(Landroid/content/Context;)V"), __args);
+			}
 
 			static Delegate cb_setEnabled_Landroid_content_Context_Z;
 			static IntPtr id_setEnabled_Landroid_content_Context_Z;

@@ -22,7 +22,76 @@ namespace Com.Rensanor.Symbology {
 		/// Parameters to enable/disable Plessey.
 		/// </para>
 		/// </remarks>
+		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$PlesseyProperties", DoNotGenerateAcw=true)]
 		public partial class PlesseyProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
+			static Delegate cb_saveProperties;
+			static Delegate cb_setDefaults_Landroid_content_Context_;
+			static Delegate cb_setEnabled_Landroid_content_Context_Z;
+			static IntPtr id_restoreSavedSettings_Landroid_content_Context_;
+			static IntPtr id_saveProperties;
+			static IntPtr id_setDefaults_Landroid_content_Context_;
+			static IntPtr id_setEnabled_Landroid_content_Context_Z;
+
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/rensanor/symbology/Symbologies$PlesseyProperties", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (PlesseyProperties); }
+			}
+
+			protected PlesseyProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static IntPtr id_ctor;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.PlesseyProperties']/constructor[@name='Symbologies.PlesseyProperties' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public PlesseyProperties ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (PlesseyProperties)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
+
+			static IntPtr enabled_jfieldId;
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.PlesseyProperties']/field[@name='enabled']"
+			[Register ("enabled")]
+			public bool Enabled {
+				get {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					return JNIEnv.GetBooleanField (Handle, enabled_jfieldId);
+				}
+				set {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					JNIEnv.SetField (Handle, enabled_jfieldId, value);
+				}
+			}
+
 #pragma warning disable 0169
 			/// <summary>
 			/// Java calls this only when a managed subclass overrides restoreSavedSettings. The JNI

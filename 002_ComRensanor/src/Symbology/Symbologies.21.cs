@@ -559,6 +559,109 @@ namespace Com.Rensanor.Symbology {
 			static IntPtr id_setDefaults_Landroid_content_Context_;
 			static Delegate cb_setEnabled_Landroid_content_Context_Z;
 			static IntPtr id_setEnabled_Landroid_content_Context_Z;
+
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/rensanor/symbology/Symbologies$Straight2of5Properties", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Straight2of5Properties); }
+			}
+
+			protected Straight2of5Properties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Straight2of5Properties']/constructor[@name='Symbologies.Straight2of5Properties' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public Straight2of5Properties ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (Straight2of5Properties)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Straight2of5Properties']/field[@name='enabled']"
+			[Register ("enabled")]
+			public bool Enabled {
+				get {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					return JNIEnv.GetBooleanField (Handle, enabled_jfieldId);
+				}
+				set {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					JNIEnv.SetField (Handle, enabled_jfieldId, value);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Straight2of5Properties']/field[@name='checksumProperties']"
+			[Register ("checksumProperties")]
+			public global::Com.Rensanor.Symbology.Symbologies.Symbology2of5PropertiesChecksum ChecksumProperties {
+				get {
+					if (checksumProperties_jfieldId == IntPtr.Zero)
+						checksumProperties_jfieldId = JNIEnv.GetFieldID (class_ref, "checksumProperties", "Lcom/rensanor/symbology/Symbologies$Symbology2of5PropertiesChecksum;");
+					IntPtr __ret = JNIEnv.GetObjectField (Handle, checksumProperties_jfieldId);
+					return global::Java.Lang.Object.GetObject<global::Com.Rensanor.Symbology.Symbologies.Symbology2of5PropertiesChecksum> (__ret, JniHandleOwnership.TransferLocalRef);
+				}
+				set {
+					if (checksumProperties_jfieldId == IntPtr.Zero)
+						checksumProperties_jfieldId = JNIEnv.GetFieldID (class_ref, "checksumProperties", "Lcom/rensanor/symbology/Symbologies$Symbology2of5PropertiesChecksum;");
+					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+					try {
+						JNIEnv.SetField (Handle, checksumProperties_jfieldId, native_value);
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
+			}
+
+#pragma warning disable 0169
+			static Delegate GetSavePropertiesHandler ()
+			{
+				if (cb_saveProperties == null)
+					cb_saveProperties = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SaveProperties);
+				return cb_saveProperties;
+			}
+
+			static void n_SaveProperties (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Rensanor.Symbology.Symbologies.Straight2of5Properties __this = global::Java.Lang.Object.GetObject<global::Com.Rensanor.Symbology.Symbologies.Straight2of5Properties> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.SaveProperties ();
+			}
+#pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Straight2of5Properties']/method[@name='saveProperties' and count(parameter)=0]"
+			[Register ("saveProperties", "()V", "GetSavePropertiesHandler")]
+			public virtual void SaveProperties ()
+			{
+				if (id_saveProperties == IntPtr.Zero)
+					id_saveProperties = JNIEnv.GetMethodID (class_ref, "saveProperties", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveProperties);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveProperties", "()V"));
+			}
 		}
 	}
 }

@@ -9,9 +9,80 @@ namespace Com.Rensanor.Symbology
 {
 	public sealed partial class Symbologies : global::Java.Lang.Object
 	{
+		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$TelepenProperties", DoNotGenerateAcw=true)]
 		public partial class TelepenProperties : global::Java.Lang.Object,
 			ISymbologyProperties
 		{
+			static Delegate cb_restoreSavedSettings_Landroid_content_Context_;
+			static Delegate cb_saveProperties;
+			static Delegate cb_setDefaults_Landroid_content_Context_;
+			static Delegate cb_setEnabled_Landroid_content_Context_Z;
+			static IntPtr id_isEnabled_Landroid_content_Context_;
+			static IntPtr id_restoreSavedSettings_Landroid_content_Context_;
+			static IntPtr id_saveProperties;
+			static IntPtr id_setDefaults_Landroid_content_Context_;
+			static IntPtr id_setEnabled_Landroid_content_Context_Z;
+
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/rensanor/symbology/Symbologies$TelepenProperties", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (TelepenProperties); }
+			}
+
+			protected TelepenProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static IntPtr id_ctor;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.TelepenProperties']/constructor[@name='Symbologies.TelepenProperties' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public TelepenProperties ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (TelepenProperties)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
+
+			static IntPtr enabled_jfieldId;
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.TelepenProperties']/field[@name='enabled']"
+			[Register ("enabled")]
+			public bool Enabled {
+				get {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					return JNIEnv.GetBooleanField (Handle, enabled_jfieldId);
+				}
+				set {
+					if (enabled_jfieldId == IntPtr.Zero)
+						enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+					JNIEnv.SetField (Handle, enabled_jfieldId, value);
+				}
+			}
+
 			[global::Android.Runtime.Register("isEnabled", "(Landroid/content/Context;)Z", "GetIsEnabled_Landroid_content_Context_Handler")]
 			public virtual unsafe bool IsEnabled (global::Android.Content.Context? p0)
 			{

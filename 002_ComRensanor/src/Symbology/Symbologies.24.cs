@@ -622,6 +622,18 @@ namespace Com.Rensanor.Symbology {
 #pragma warning restore 0169
 
 			static IntPtr id_saveProperties;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.UPUProperties']/method[@name='saveProperties' and count(parameter)=0]"
+			[Register ("saveProperties", "()V", "GetSavePropertiesHandler")]
+			public virtual void SaveProperties ()
+			{
+				if (id_saveProperties == IntPtr.Zero)
+					id_saveProperties = JNIEnv.GetMethodID (class_ref, "saveProperties", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveProperties);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveProperties", "()V"));
+			}
 		}
 	}
 }

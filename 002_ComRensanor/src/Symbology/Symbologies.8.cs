@@ -22,7 +22,7 @@ namespace Com.Rensanor.Symbology
         ///  <para> Class <c> DataMatrixProperties </c> provides access to the DataMatrixProperties   </para>
         /// </remarks>
         /// <since version="2.3.3.21" />
-        public partial class DataMatrixProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.Symbologies.ISymbologyProperties
+        public partial class DataMatrixProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties
         {
 #pragma warning disable 0169
             /// <summary>
@@ -270,7 +270,7 @@ namespace Com.Rensanor.Symbology
         /// </remarks>
         /// <since version="2.3.3.21" />
         [global::Android.Runtime.Register(@"com/rensanor/symbology/Symbologies$DotCodeProperties", DoNotGenerateAcw=true)]
-        public partial class DotCodeProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.Symbologies.ISymbologyProperties
+        public partial class DotCodeProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties
         {
             internal static new IntPtr java_class_handle;
 

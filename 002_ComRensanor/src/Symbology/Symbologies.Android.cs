@@ -5,8 +5,146 @@ namespace Com.Rensanor.Symbology
 {
     public sealed partial class Symbologies : Java.Lang.Object
     {
+        [global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$CodabarProperties", DoNotGenerateAcw=true)]
         public partial class CodabarProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties
         {
+            static Delegate cb_isEnabled_Landroid_content_Context_;
+            static Delegate cb_isStripStartStopCharactersEnabled_Landroid_content_Context_;
+            static Delegate cb_restoreSavedSettings_Landroid_content_Context_;
+            static Delegate cb_saveProperties;
+            static Delegate cb_setChecksumProperties_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_CodabarPropertiesChecksum_;
+            static Delegate cb_setDefaults_Landroid_content_Context_;
+            static Delegate cb_setEnabled_Landroid_content_Context_Z;
+            static Delegate cb_setMinChars_Landroid_content_Context_I;
+            static Delegate cb_setStripStartStopCharactersEnabled_Landroid_content_Context_Z;
+            static IntPtr id_getMinChars_Landroid_content_Context_;
+            static IntPtr id_isEnabled_Landroid_content_Context_;
+            static IntPtr id_isStripStartStopCharactersEnabled_Landroid_content_Context_;
+            static IntPtr id_restoreSavedSettings_Landroid_content_Context_;
+            static IntPtr id_saveProperties;
+            static IntPtr id_setChecksumProperties_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_CodabarPropertiesChecksum_;
+            static IntPtr id_setDefaults_Landroid_content_Context_;
+            static IntPtr id_setEnabled_Landroid_content_Context_Z;
+            static IntPtr id_setMinChars_Landroid_content_Context_I;
+            static IntPtr id_setStripStartStopCharactersEnabled_Landroid_content_Context_Z;
+
+            internal static new IntPtr java_class_handle;
+            internal static new IntPtr class_ref {
+            	get {
+            		return JNIEnv.FindClass ("com/rensanor/symbology/Symbologies$CodabarProperties", ref java_class_handle);
+            	}
+            }
+
+            protected override IntPtr ThresholdClass {
+            	get { return class_ref; }
+            }
+
+            protected override global::System.Type ThresholdType {
+            	get { return typeof (CodabarProperties); }
+            }
+
+            protected CodabarProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+            static IntPtr id_ctor;
+
+            // Metadata.xml XPath constructor reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/constructor[@name='Symbologies.CodabarProperties' and count(parameter)=0]"
+            [Register (".ctor", "()V", "")]
+            public CodabarProperties ()
+            	: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+            	if (Handle != IntPtr.Zero)
+            		return;
+
+            	if (GetType () != typeof (CodabarProperties)) {
+            		SetHandle (
+            				JNIEnv.StartCreateInstance (GetType (), "()V"),
+            				JniHandleOwnership.TransferLocalRef);
+            		JNIEnv.FinishCreateInstance (Handle, "()V");
+            		return;
+            	}
+
+            	if (id_ctor == IntPtr.Zero)
+            		id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+            	SetHandle (
+            			JNIEnv.StartCreateInstance (class_ref, id_ctor),
+            			JniHandleOwnership.TransferLocalRef);
+            	JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+            }
+
+            static IntPtr enabled_jfieldId;
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/field[@name='enabled']"
+            [Register ("enabled")]
+            public bool Enabled {
+            	get {
+            		if (enabled_jfieldId == IntPtr.Zero)
+            			enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+            		return JNIEnv.GetBooleanField (Handle, enabled_jfieldId);
+            	}
+            	set {
+            		if (enabled_jfieldId == IntPtr.Zero)
+            			enabled_jfieldId = JNIEnv.GetFieldID (class_ref, "enabled", "Z");
+            		JNIEnv.SetField (Handle, enabled_jfieldId, value);
+            	}
+            }
+
+            static IntPtr stripStartStopCharactersEnabled_jfieldId;
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/field[@name='stripStartStopCharactersEnabled']"
+            [Register ("stripStartStopCharactersEnabled")]
+            public bool StripStartStopCharactersEnabled {
+            	get {
+            		if (stripStartStopCharactersEnabled_jfieldId == IntPtr.Zero)
+            			stripStartStopCharactersEnabled_jfieldId = JNIEnv.GetFieldID (class_ref, "stripStartStopCharactersEnabled", "Z");
+            		return JNIEnv.GetBooleanField (Handle, stripStartStopCharactersEnabled_jfieldId);
+            	}
+            	set {
+            		if (stripStartStopCharactersEnabled_jfieldId == IntPtr.Zero)
+            			stripStartStopCharactersEnabled_jfieldId = JNIEnv.GetFieldID (class_ref, "stripStartStopCharactersEnabled", "Z");
+            		JNIEnv.SetField (Handle, stripStartStopCharactersEnabled_jfieldId, value);
+            	}
+            }
+
+            static IntPtr minChars_jfieldId;
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/field[@name='minChars']"
+            [Register ("minChars")]
+            public int MinChars {
+            	get {
+            		if (minChars_jfieldId == IntPtr.Zero)
+            			minChars_jfieldId = JNIEnv.GetFieldID (class_ref, "minChars", "I");
+            		return JNIEnv.GetIntField (Handle, minChars_jfieldId);
+            	}
+            	set {
+            		if (minChars_jfieldId == IntPtr.Zero)
+            			minChars_jfieldId = JNIEnv.GetFieldID (class_ref, "minChars", "I");
+            		JNIEnv.SetField (Handle, minChars_jfieldId, value);
+            	}
+            }
+
+            static IntPtr checksumProperties_jfieldId;
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/field[@name='checksumProperties']"
+            [Register ("checksumProperties")]
+            public global::Com.Rensanor.Symbology.Symbologies.CodabarPropertiesChecksum ChecksumProperties {
+            	get {
+            		if (checksumProperties_jfieldId == IntPtr.Zero)
+            			checksumProperties_jfieldId = JNIEnv.GetFieldID (class_ref, "checksumProperties", "Lcom/rensanor/symbology/Symbologies$CodabarPropertiesChecksum;");
+            		IntPtr __ret = JNIEnv.GetObjectField (Handle, checksumProperties_jfieldId);
+            		return global::Java.Lang.Object.GetObject<global::Com.Rensanor.Symbology.Symbologies.CodabarPropertiesChecksum> (__ret, JniHandleOwnership.TransferLocalRef);
+            	}
+            	set {
+            		if (checksumProperties_jfieldId == IntPtr.Zero)
+            			checksumProperties_jfieldId = JNIEnv.GetFieldID (class_ref, "checksumProperties", "Lcom/rensanor/symbology/Symbologies$CodabarPropertiesChecksum;");
+            		IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+            		try {
+            			JNIEnv.SetField (Handle, checksumProperties_jfieldId, native_value);
+            		} finally {
+            			JNIEnv.DeleteLocalRef (native_value);
+            		}
+            	}
+            }
+
             // Metadata.xml XPath method reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.CodabarProperties']/method[@name='getMinChars' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
             [Register("getMinChars", "(Landroid/content/Context;)I", "GetGetMinChars_Landroid_content_Context_Handler")]
             public virtual unsafe int GetMinChars(global::Android.Content.Context p0)

@@ -6,7 +6,27 @@ namespace Com.Rensanor.Symbology;
 public sealed partial class Symbologies
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.Matrix2of5Properties']"
+    [global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$Matrix2of5Properties", DoNotGenerateAcw=true)]
     public partial class Matrix2of5Properties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
+        internal static new IntPtr java_class_handle;
+        static Delegate cb_getChecksumProperties_Landroid_content_Context_;
+        static Delegate cb_isEnabled_Landroid_content_Context_;
+        static Delegate cb_restoreSavedSettings_Landroid_content_Context_;
+        static Delegate cb_saveProperties;
+        static Delegate cb_setChecksumProperties_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_Symbology2of5PropertiesChecksum_;
+        static Delegate cb_setDefaults_Landroid_content_Context_;
+        static Delegate cb_setEnabled_Landroid_content_Context_Z;
+        static IntPtr checksumProperties_jfieldId;
+        static IntPtr enabled_jfieldId;
+        static IntPtr id_ctor;
+        static IntPtr id_getChecksumProperties_Landroid_content_Context_;
+        static IntPtr id_isEnabled_Landroid_content_Context_;
+        static IntPtr id_restoreSavedSettings_Landroid_content_Context_;
+        static IntPtr id_saveProperties;
+        static IntPtr id_setChecksumProperties_Landroid_content_Context_Lcom_rensanor_symbology_Symbologies_Symbology2of5PropertiesChecksum_;
+        static IntPtr id_setDefaults_Landroid_content_Context_;
+        static IntPtr id_setEnabled_Landroid_content_Context_Z;
+
         /// <summary>
         /// FindClass caches the global class reference in java_class_handle, so only the first
         /// access looks the class up through JNI; later calls return the stored handle.

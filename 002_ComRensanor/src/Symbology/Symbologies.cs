@@ -82,7 +82,7 @@ namespace Com.Rensanor.Symbology {
 		//<summary>A wrapper class used to contain and query Australian Post symbology properties</summary>
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.AustraliaPostProperties']"
 		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$AustraliaPostProperties", DoNotGenerateAcw=true)]
-		public class AustraliaPostProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.Symbologies.ISymbologyProperties {
+		public class AustraliaPostProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
 			static IntPtr enabled_jfieldId;
 
 			/// <summary>
@@ -379,7 +379,7 @@ namespace Com.Rensanor.Symbology {
 		//<summary>A wrapper class used to contain and query Aztec symbology properties</summary>
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.AztecProperties']"
 		[global::Android.Runtime.Register ("com/rensanor/symbology/Symbologies$AztecProperties", DoNotGenerateAcw=true)]
-		public partial class AztecProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.Symbologies.ISymbologyProperties {
+		public partial class AztecProperties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
 			/// <summary>
 			/// Each field ID is cached on its own and filled on first access to that property only.
 			/// </summary>

@@ -8,18 +8,12 @@ using System.Collections;
 
 using Xamarin.Forms.Platform.Android;
 using Android.Graphics;
-using Android.Content.Res;
 using Android.Util;
-using Android.Hardware;
-using Android.Media;
-using Android.Locations;
 
 using Xamarin.Forms;
-using Android.Graphics.Drawables;
 
 using Com.Rensanor.Licensing;
 using Com.Rensanor.Symbology;
-using Com.Rensanor.Symbology.Symbologies;
 using Com.Rensanor.Camera;
 using Com.Rensanor.Decoder;
 
@@ -74,7 +68,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 
         public Com.Rensanor.Util.Codewords mCurrentCodewords = null;
 
-        public CD_DecodingType dType = CD_DecodingType.DirectSdkDecode;
+        public CD_DecodingType dType = CD_DecodingType.CD_FileDecode;
 
         int mToleranceLevel = 10;
 
@@ -109,12 +103,12 @@ namespace Plugin.CortexDecoderUnifiedXF
             // Use CameraDecode when a camera preview is present
             if (UICameraPreview.myCameraPreview != null)
             {
-                dType = CD_DecodingType.CameraDecode;
+                dType = CD_DecodingType.CD_CameraDecode;
             }
 
             // The second argument of SharedObject picks how the library is built. An empty string
             // is passed for camera mode, and "nocamera" for frame-only decoding.
-            if (dType == CD_DecodingType.CameraDecode)
+            if (dType == CD_DecodingType.CD_CameraDecode)
             {
                 // The field is always null on a new instance, so one of these two branches always
                 // creates the shared library object.
@@ -124,7 +118,7 @@ namespace Plugin.CortexDecoderUnifiedXF
                     mCortexDecoderLibrary = Com.Rensanor.Decoder.CortexDecoderLibrary.SharedObject(Android.App.Application.Context, "");
                 }
             }
-            else if (dType == CD_DecodingType.DirectSdkDecode)
+            else if (dType == CD_DecodingType.CD_FileDecode)
             {
                 if (mCortexDecoderLibrary == null)
                 {
@@ -180,7 +174,7 @@ namespace Plugin.CortexDecoderUnifiedXF
             }
             // Re-create shared native object.
             dType = decodingType;
-            if (dType == CD_DecodingType.CameraDecode)
+            if (dType == CD_DecodingType.CD_CameraDecode)
             {
                 // In camera mode the camera argument is passed through unchanged to SharedObject
                 // and to the preview's Initialize.
@@ -190,7 +184,7 @@ namespace Plugin.CortexDecoderUnifiedXF
                     UICameraPreview.myCameraPreview.Initialize(camera);
                 }
             }
-            else if (dType == CD_DecodingType.DirectSdkDecode)
+            else if (dType == CD_DecodingType.CD_FileDecode)
             {
                 mCortexDecoderLibrary = Com.Rensanor.Decoder.CortexDecoderLibrary.SharedObject(Android.App.Application.Context, "nocamera");
             }
@@ -335,7 +329,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         public void EnableVideoCapture(bool enable)
         {
             // Only enabling is rejected in DirectSdkDecode. Disabling is always allowed.
-            if (enable && dType == CD_DecodingType.DirectSdkDecode)
+            if (enable && dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -390,7 +384,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="enable"></param>
         public void EnableMultiFrameDecoding(bool enable)
         {
-            if (enable && dType == CD_DecodingType.DirectSdkDecode)
+            if (enable && dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -474,7 +468,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="enable"></param>
         public void SetAutoFocusResetByCount(bool enable)
         {
-            if (enable && dType == CD_DecodingType.DirectSdkDecode)
+            if (enable && dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -521,11 +515,11 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypeCode11;
                 case CDUnified_SymbologyType.Code128:
                     return SymbologyType.SymbologyTypeCode128;
-                case CDUnified_SymbologyType.Code128CCA:
+                case CDUnified_SymbologyType.Code128_CCA:
                     return SymbologyType.SymbologyTypeCode128CCA;
-                case CDUnified_SymbologyType.Code128CCB:
+                case CDUnified_SymbologyType.Code128_CCB:
                     return SymbologyType.SymbologyTypeCode128CCB;
-                case CDUnified_SymbologyType.Code128CCC:
+                case CDUnified_SymbologyType.Code128_CCC:
                     return SymbologyType.SymbologyTypeCode128CCC;
                 case CDUnified_SymbologyType.Code32:
                     return SymbologyType.SymbologyTypeCode32;
@@ -541,61 +535,61 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypeDutchPost;
                 case CDUnified_SymbologyType.EAN13:
                     return SymbologyType.SymbologyTypeEAN13;
-                case CDUnified_SymbologyType.EAN13CCA:
+                case CDUnified_SymbologyType.EAN13_CCA:
                     return SymbologyType.SymbologyTypeEAN13CCA;
-                case CDUnified_SymbologyType.EAN13CCB:
+                case CDUnified_SymbologyType.EAN13_CCB:
                     return SymbologyType.SymbologyTypeEAN13CCB;
-                case CDUnified_SymbologyType.EAN13CCC:
+                case CDUnified_SymbologyType.EAN13_CCC:
                     return SymbologyType.SymbologyTypeEAN13CCC;
                 case CDUnified_SymbologyType.EAN8:
                     return SymbologyType.SymbologyTypeEAN8;
-                case CDUnified_SymbologyType.EAN8CCA:
+                case CDUnified_SymbologyType.EAN8_CCA:
                     return SymbologyType.SymbologyTypeEAN8CCA;
-                case CDUnified_SymbologyType.EAN8CCB:
+                case CDUnified_SymbologyType.EAN8_CCB:
                     return SymbologyType.SymbologyTypeEAN8CCB;
-                case CDUnified_SymbologyType.EAN8CCC:
+                case CDUnified_SymbologyType.EAN8_CCC:
                     return SymbologyType.SymbologyTypeEAN8CCC;
                 case CDUnified_SymbologyType.GridMatrix:
                     return SymbologyType.SymbologyTypeGridMatrix;
                 case CDUnified_SymbologyType.GS1Databar:
                     return SymbologyType.SymbologyTypeDB14;
-                case CDUnified_SymbologyType.GS1DatabarCCA:
+                case CDUnified_SymbologyType.GS1Databar_CCA:
                     return SymbologyType.SymbologyTypeDB14CCA;
-                case CDUnified_SymbologyType.GS1DatabarCCB:
+                case CDUnified_SymbologyType.GS1Databar_CCB:
                     return SymbologyType.SymbologyTypeDB14CCB;
-                case CDUnified_SymbologyType.GS1DatabarCCC:
+                case CDUnified_SymbologyType.GS1Databar_CCC:
                     return SymbologyType.SymbologyTypeDB14CCC;
                 case CDUnified_SymbologyType.GS1DatabarExpanded:
                     return SymbologyType.SymbologyTypeDataBarExpanded;
-                case CDUnified_SymbologyType.GS1DatabarExpandedCCA:
+                case CDUnified_SymbologyType.GS1DatabarExpanded_CCA:
                     return SymbologyType.SymbologyTypeDataBarExpandedCCA;
-                case CDUnified_SymbologyType.GS1DatabarExpandedCCB:
+                case CDUnified_SymbologyType.GS1DatabarExpanded_CCB:
                     return SymbologyType.SymbologyTypeDataBarExpandedCCB;
-                case CDUnified_SymbologyType.GS1DatabarExpandedCCC:
+                case CDUnified_SymbologyType.GS1DatabarExpanded_CCC:
                     return SymbologyType.SymbologyTypeDataBarExpandedCCC;
                 case CDUnified_SymbologyType.GS1DatabarExpandedStacked:
                     return SymbologyType.SymbologyTypeDataBarExpandedStacked;
-                case CDUnified_SymbologyType.GS1DatabarExpandedStackedCCA:
+                case CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCA:
                     return SymbologyType.SymbologyTypeDataBarExpandedStackedCCA;
-                case CDUnified_SymbologyType.GS1DatabarExpandedStackedCCB:
+                case CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCB:
                     return SymbologyType.SymbologyTypeDataBarExpandedStackedCCB;
-                case CDUnified_SymbologyType.GS1DatabarExpandedStackedCCC:
+                case CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCC:
                     return SymbologyType.SymbologyTypeDataBarExpandedStackedCCC;
                 case CDUnified_SymbologyType.GS1DatabarLimited:
                     return SymbologyType.SymbologyTypeDataBarLimited;
-                case CDUnified_SymbologyType.GS1DatabarLimitedCCA:
+                case CDUnified_SymbologyType.GS1DatabarLimited_CCA:
                     return SymbologyType.SymbologyTypeDataBarLimitedCCA;
-                case CDUnified_SymbologyType.GS1DatabarLimitedCCB:
+                case CDUnified_SymbologyType.GS1DatabarLimited_CCB:
                     return SymbologyType.SymbologyTypeDataBarLimitedCCB;
-                case CDUnified_SymbologyType.GS1DatabarLimitedCCC:
+                case CDUnified_SymbologyType.GS1DatabarLimited_CCC:
                     return SymbologyType.SymbologyTypeDataBarLimitedCCC;
                 case CDUnified_SymbologyType.GS1DatabarStacked:
                     return SymbologyType.SymbologyTypeDataBarStacked;
-                case CDUnified_SymbologyType.GS1DatabarStackedCCA:
+                case CDUnified_SymbologyType.GS1DatabarStacked_CCA:
                     return SymbologyType.SymbologyTypeDataBarStackedCCA;
-                case CDUnified_SymbologyType.GS1DatabarStackedCCB:
+                case CDUnified_SymbologyType.GS1DatabarStacked_CCB:
                     return SymbologyType.SymbologyTypeDataBarStackedCCB;
-                case CDUnified_SymbologyType.GS1DatabarStackedCCC:
+                case CDUnified_SymbologyType.GS1DatabarStacked_CCC:
                     return SymbologyType.SymbologyTypeDataBarStackedCCC;
                 case CDUnified_SymbologyType.HanXin:
                     return SymbologyType.SymbologyTypeHanXin;
@@ -605,7 +599,7 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypeIATA2of5;
                 case CDUnified_SymbologyType.Interleaved2of5:
                     return SymbologyType.SymbologyTypeInterleaved2of5;
-                case CDUnified_SymbologyType.JapanMail:
+                case CDUnified_SymbologyType.JapanPost:
                     return SymbologyType.SymbologyTypeJapanMail;
                 case CDUnified_SymbologyType.KoreaPost:
                     return SymbologyType.SymbologyTypeKoreaPost;
@@ -615,9 +609,9 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypeMC;
                 case CDUnified_SymbologyType.MicroPDF417:
                     return SymbologyType.SymbologyTypeMPDF;
-                case CDUnified_SymbologyType.MicroQR:
+                case CDUnified_SymbologyType.QRMicro:
                     return SymbologyType.SymbologyTypeQRMicro;
-                case CDUnified_SymbologyType.MSIPlessey:
+                case CDUnified_SymbologyType.MSIPlessy:
                     return SymbologyType.SymbologyTypeMSIPlessy;
                 case CDUnified_SymbologyType.NEC2of5:
                     return SymbologyType.SymbologyTypeNEC2of5;
@@ -625,9 +619,9 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypePDF417;
                 case CDUnified_SymbologyType.Pharmacode:
                     return SymbologyType.SymbologyTypePharmacode;
-                case CDUnified_SymbologyType.Plessey:
+                case CDUnified_SymbologyType.Plessy:
                     return SymbologyType.SymbologyTypePlessy;
-                case CDUnified_SymbologyType.QRCode:
+                case CDUnified_SymbologyType.QR:
                     return SymbologyType.SymbologyTypeQR;
                 case CDUnified_SymbologyType.RoyalMail:
                     return SymbologyType.SymbologyTypeRoyalMail;
@@ -639,23 +633,23 @@ namespace Plugin.CortexDecoderUnifiedXF
                     return SymbologyType.SymbologyTypeTrioptic;
                 case CDUnified_SymbologyType.UPCA:
                     return SymbologyType.SymbologyTypeUPCA;
-                case CDUnified_SymbologyType.UPCACCA:
+                case CDUnified_SymbologyType.UPCA_CCA:
                     return SymbologyType.SymbologyTypeUPCACCA;
-                case CDUnified_SymbologyType.UPCACCB:
+                case CDUnified_SymbologyType.UPCA_CCB:
                     return SymbologyType.SymbologyTypeUPCACCB;
-                case CDUnified_SymbologyType.UPCACCC:
+                case CDUnified_SymbologyType.UPCA_CCC:
                     return SymbologyType.SymbologyTypeUPCACCC;
                 case CDUnified_SymbologyType.UPCE:
                     return SymbologyType.SymbologyTypeUPCE;
-                case CDUnified_SymbologyType.UPCECCA:
+                case CDUnified_SymbologyType.UPCE_CCA:
                     return SymbologyType.SymbologyTypeUPCECCA;
-                case CDUnified_SymbologyType.UPCECCB:
+                case CDUnified_SymbologyType.UPCE_CCB:
                     return SymbologyType.SymbologyTypeUPCECCB;
-                case CDUnified_SymbologyType.UPCECCC:
+                case CDUnified_SymbologyType.UPCE_CCC:
                     return SymbologyType.SymbologyTypeUPCECCC;
                 case CDUnified_SymbologyType.UPU:
                     return SymbologyType.SymbologyTypeUPU;
-                case CDUnified_SymbologyType.USPSIntelligent:
+                case CDUnified_SymbologyType.USPSIntelligentMail:
                     return SymbologyType.SymbologyTypeUSPSIntelligentMail;
                 case CDUnified_SymbologyType.USPSPlanet:
                     return SymbologyType.SymbologyTypeUSPSPlanet;
@@ -731,25 +725,25 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             switch (parsingType)
             {
-                case CDUnified_DataParsingType.Disabled:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_Disable:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingDisabled;
                     break;
-                case CDUnified_DataParsingType.DriverLicenseParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_DLParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingDLParsing;
                     break;
-                case CDUnified_DataParsingType.GS1Parsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_GS1Parsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingGS1Parsing;
                     break;
-                case CDUnified_DataParsingType.StringMatchReplace:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_StrMatchReplace:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingStrMatchReplace;
                     break;
-                case CDUnified_DataParsingType.UDIParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_UDIParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingUDIParsing;
                     break;
-                case CDUnified_DataParsingType.ISOParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_ISOParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingISOParsing;
                     break;
-                case CDUnified_DataParsingType.JSON:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_JSONDLParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingJSONDLParsing;
                     break;
             }
@@ -776,25 +770,25 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             switch (parsingType)
             {
-                case CDUnified_DataParsingType.Disabled:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_Disable:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingDisabled;
                     break;
-                case CDUnified_DataParsingType.DriverLicenseParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_DLParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingDLParsing;
                     break;
-                case CDUnified_DataParsingType.GS1Parsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_GS1Parsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingGS1Parsing;
                     break;
-                case CDUnified_DataParsingType.StringMatchReplace:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_StrMatchReplace:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingStrMatchReplace;
                     break;
-                case CDUnified_DataParsingType.UDIParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_UDIParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingUDIParsing;
                     break;
-                case CDUnified_DataParsingType.ISOParsing:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_ISOParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingISOParsing;
                     break;
-                case CDUnified_DataParsingType.JSON:
+                case CDUnified_DataParsingType.CDUnified_DataParsing_JSONDLParsing:
                     dParsingType = Com.Rensanor.Decoder.CortexDecoderLibrary.CD_DataParsingType.CDDataParsingJSONDLParsing;
                     break;
             }
@@ -966,7 +960,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         public bool IsCameraTypeSupported(CDUnified_CameraType cameraType)
         {
             // Camera queries throw in DirectSdkDecode, because that mode has no camera.
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -975,11 +969,11 @@ namespace Plugin.CortexDecoderUnifiedXF
             // reports is ignored.
             foreach (CameraType ct in cameraTypeList)
             {
-                if (ct == CameraType.BackFacing && cameraType == CDUnified_CameraType.Back)
+                if (ct == CameraType.BackFacing && cameraType == CDUnified_CameraType.BackCamera)
                 {
                     return true;
                 }
-                else if (ct == CameraType.FrontFacing && cameraType == CDUnified_CameraType.Front)
+                else if (ct == CameraType.FrontFacing && cameraType == CDUnified_CameraType.FrontCamera)
                 {
                     return true;
                 }
@@ -994,7 +988,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <returns>A boolean indicating whether or not focus is supported on this device. </returns>
         public bool IsFocusAvailable(CDUnified_CameraType cameraType)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -1016,7 +1010,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <returns></returns>
         public bool IsFocusModeSupported(CDUnified_Focus focus)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -1033,11 +1027,11 @@ namespace Plugin.CortexDecoderUnifiedXF
                 {
                     return true;
                 }
-                else if (f == Focus.FocusFix && focus == CDUnified_Focus.Fix)
+                else if (f == Focus.FocusFix && focus == CDUnified_Focus.NearFixed)
                 {
                     return true;
                 }
-                else if (f == Focus.FocusFar && focus == CDUnified_Focus.Far)
+                else if (f == Focus.FocusFar && focus == CDUnified_Focus.FarFixed)
                 {
                     return true;
                 }
@@ -1100,6 +1094,21 @@ namespace Plugin.CortexDecoderUnifiedXF
         }
 
         /// <summary>
+        /// This method gets the performance features that the license allows.
+        /// </summary>
+        public CDUnified_PerformanceType[] GetLicensedPerformanceFeatures()
+        {
+            List<CDUnified_PerformanceType> features = new List<CDUnified_PerformanceType>();
+            Java.Util.IIterator iterator = mCortexDecoderLibrary.GetLicensedPerformanceFeatures().Iterator();
+            while (iterator.HasNext)
+            {
+                // The Java names (CD_PerformanceType_DPM, ...) are the unified names with the CD_ prefix.
+                features.Add((CDUnified_PerformanceType)Enum.Parse(typeof(CDUnified_PerformanceType), "CDUnified_" + iterator.Next().ToString().Substring("CD_".Length)));
+            }
+            return features.ToArray();
+        }
+
+        /// <summary>
         /// This method get an array of symbologies that are licensed
         /// </summary>
         /// <returns></returns>
@@ -1129,7 +1138,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <returns>A boolean indicating whether or not a CameraResolution is supported. </returns>
         public bool IsResolutionSupported(CDUnified_Resolution resolution)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -1522,22 +1531,22 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             switch (DPMtype)
             {
-                case CDUnified_DPMType.Dpm_Disabled:
+                case CDUnified_DPMType.DPM_Disabled:
                     // The chosen type is stored before the library call, so GetCurrentDPMType
                     // returns the last request. A value not listed in the switch is stored but
                     // never sent to the library.
                     mCortexDecoderLibrary.SetDPMProperty(CortexDecoderLibrary.CD_DPMType.CDDPMDisabled);
                     break;
-                case CDUnified_DPMType.Dpm_Darkonlight:
+                case CDUnified_DPMType.DPM_DarkOnLight:
                     mCortexDecoderLibrary.SetDPMProperty(CortexDecoderLibrary.CD_DPMType.CDDPMDarkOnLight);
                     break;
-                case CDUnified_DPMType.Dpm_Lightondark:
+                case CDUnified_DPMType.DPM_LightOnDark:
                     mCortexDecoderLibrary.SetDPMProperty(CortexDecoderLibrary.CD_DPMType.CDDPMLightOnDark);
                     break;
-                case CDUnified_DPMType.Dpm_Laserchemetch:
+                case CDUnified_DPMType.DPM_LaserChemEtch:
                     mCortexDecoderLibrary.SetDPMProperty(CortexDecoderLibrary.CD_DPMType.CDDPMLaserChemEtch);
                     break;
-                case CDUnified_DPMType.Dpm_Dotpeenandetch:
+                case CDUnified_DPMType.DPM_DotpeenAndEtch:
                     mCortexDecoderLibrary.SetDPMProperty(CortexDecoderLibrary.CD_DPMType.CDDPMDotpeenAndEtch);
                     break;
             }
@@ -1562,13 +1571,13 @@ namespace Plugin.CortexDecoderUnifiedXF
             // in the switch leaves the verifier as it was.
             switch (verificationType)
             {
-                case CDUnified_VerificationType.NoVerification:
+                case CDUnified_VerificationType.Verification_None:
                     mCortexDecoderLibrary.EnableVerifier(CortexDecoderLibrary.CD_VerificationType.CDVerificationNone, maxImageWidth, maxImageHeight, maxBarcodeWidth, maxBarcodeHeight);
                     break;
-                case CDUnified_VerificationType.Dpm:
+                case CDUnified_VerificationType.Verification_AIMDPM:
                     mCortexDecoderLibrary.EnableVerifier(CortexDecoderLibrary.CD_VerificationType.CDVerificationAIMDPM, maxImageWidth, maxImageHeight, maxBarcodeWidth, maxBarcodeHeight);
                     break;
-                case CDUnified_VerificationType.Iso15415:
+                case CDUnified_VerificationType.Verification_ISO15415:
                     mCortexDecoderLibrary.EnableVerifier(CortexDecoderLibrary.CD_VerificationType.CDVerificationISO15415, maxImageWidth, maxImageHeight, maxBarcodeWidth, maxBarcodeHeight);
                     break;
             }
@@ -1584,18 +1593,18 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             if (verificationType == CortexDecoderLibrary.CD_VerificationType.CDVerificationNone)
             {
-                return CDUnified_VerificationType.NoVerification;
+                return CDUnified_VerificationType.Verification_None;
             }
             else if (verificationType == CortexDecoderLibrary.CD_VerificationType.CDVerificationAIMDPM)
             {
-                return CDUnified_VerificationType.Dpm;
+                return CDUnified_VerificationType.Verification_AIMDPM;
             }
             else if (verificationType == CortexDecoderLibrary.CD_VerificationType.CDVerificationISO15415)
             {
-                return CDUnified_VerificationType.Iso15415;
+                return CDUnified_VerificationType.Verification_ISO15415;
             }
             // Any library value that is not listed here is reported as NoVerification.
-            return CDUnified_VerificationType.NoVerification;
+            return CDUnified_VerificationType.Verification_None;
         }
 
         /// <summary>
@@ -1673,10 +1682,10 @@ namespace Plugin.CortexDecoderUnifiedXF
         {
             switch (mode)
             {
-                case CDUnified_CustomMode.CDUnified_CustomMode_Disabled:
+                case CDUnified_CustomMode.Disabled:
                     mCortexDecoderLibrary.SetCustomMode(CortexDecoderLibrary.CD_CustomMode.Disabled);
                     break;
-                case CDUnified_CustomMode.CDUnified_CustomMode_Short_Range:
+                case CDUnified_CustomMode.ShortRange:
                     mCortexDecoderLibrary.SetCustomMode(CortexDecoderLibrary.CD_CustomMode.ShortRange);
                     break;
             }
@@ -1689,13 +1698,13 @@ namespace Plugin.CortexDecoderUnifiedXF
         {
             switch (type)
             {
-                case CDUnified_PreprocessType.CDUnified_PreprocessType_None:
+                case CDUnified_PreprocessType.PreProcNone:
                     mCortexDecoderLibrary.SetPreprocessType(CortexDecoderLibrary.CD_PreprocessType.CDPreProcNone);
                     break;
-                case CDUnified_PreprocessType.CDUnified_PreprocessType_Lowpass2:
+                case CDUnified_PreprocessType.PreProcLowPass2:
                     mCortexDecoderLibrary.SetPreprocessType(CortexDecoderLibrary.CD_PreprocessType.CDPreProcLowPass2);
                     break;
-                case CDUnified_PreprocessType.CDUnified_PreprocessType_Deblur1Dmethod1:
+                case CDUnified_PreprocessType.PreProcDeblur1dMethod1:
                     mCortexDecoderLibrary.SetPreprocessType(CortexDecoderLibrary.CD_PreprocessType.CDPreProcDeblur1dMethod1);
                     break;
             }
@@ -1725,11 +1734,11 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="cameraType"></param>
         public void SetCameraType(CDUnified_CameraType cameraType)
         {
-            if (cameraType == CDUnified_CameraType.Back)
+            if (cameraType == CDUnified_CameraType.BackCamera)
             {
                 mCortexDecoderLibrary.SetCameraType(CameraType.BackFacing);
             }
-            else if (cameraType == CDUnified_CameraType.Front)
+            else if (cameraType == CDUnified_CameraType.FrontCamera)
             {
                 mCortexDecoderLibrary.SetCameraType(CameraType.FrontFacing);
             }
@@ -1744,27 +1753,27 @@ namespace Plugin.CortexDecoderUnifiedXF
         public void SetCharsetEncoding(CDUnified_CharsetEncoding charSet)
         {
             string charSetString;
-            if (charSet == CDUnified_CharsetEncoding.US_ASCII)
+            if (charSet == CDUnified_CharsetEncoding.CS_ASCII)
             {
                 charSetString = "US-ASCII";
             }
-            else if (charSet == CDUnified_CharsetEncoding.ISO_8859_1)
+            else if (charSet == CDUnified_CharsetEncoding.CS_ISO_8859_1)
             {
                 charSetString = "ISO-8859-1";
             }
-            else if (charSet == CDUnified_CharsetEncoding.UTF_8)
+            else if (charSet == CDUnified_CharsetEncoding.CS_UTF_8)
             {
                 charSetString = "UTF-8";
             }
-            else if (charSet == CDUnified_CharsetEncoding.UTF_16)
+            else if (charSet == CDUnified_CharsetEncoding.CS_UTF_16)
             {
                 charSetString = "UTF-16";
             }
-            else if (charSet == CDUnified_CharsetEncoding.UTF_16BE)
+            else if (charSet == CDUnified_CharsetEncoding.CS_UTF_16_BE)
             {
                 charSetString = "UTF-16BE";
             }
-            else if (charSet == CDUnified_CharsetEncoding.UTF_16LE)
+            else if (charSet == CDUnified_CharsetEncoding.CS_UTF_16_LE)
             {
                 charSetString = "UTF-16LE";
             }
@@ -1811,7 +1820,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 
         /// <summary>
         /// Sets the decoder security level. This method is for the digital receipt use only. For bar code scanning on general docu-
-        ///ments, set security level to CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel0 or do not use this method.
+        ///ments, set security level to CDUnified_DecoderSecurityLevel.DecoderSecurityLevel0 or do not use this method.
         /// </summary>
         /// <param name="securityLevel"></param>
         public void SetDecoderSecurityLevel(CDUnified_DecoderSecurityLevel securityLevel)
@@ -1821,25 +1830,25 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             switch (securityLevel)
             {
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel0:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel0:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel0;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel1:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel1:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel1;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel2:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel2:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel2;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel3:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel3:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel3;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel11:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel11:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel11;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel12:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel12:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel12;
                     break;
-                case CDUnified_DecoderSecurityLevel.CDUnified_SecurityLevel21:
+                case CDUnified_DecoderSecurityLevel.DecoderSecurityLevel21:
                     slevel = CortexDecoderLibrary.CD_DecoderSecurityLevel.CDDecoderSecurityLevel21;
                     break;
             }
@@ -1884,7 +1893,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="focus"></param>
         public void SetFocus(CDUnified_Focus focus)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -1892,18 +1901,18 @@ namespace Plugin.CortexDecoderUnifiedXF
             {
                 mCortexDecoderLibrary.SetFocus(Focus.FocusAuto);
             }
-            else if (focus == CDUnified_Focus.Fix)
+            else if (focus == CDUnified_Focus.NearFixed)
             {
                 mCortexDecoderLibrary.SetFocus(Focus.FocusFix);
             }
-            else if (focus == CDUnified_Focus.Far)
+            else if (focus == CDUnified_Focus.FarFixed)
             {
                 mCortexDecoderLibrary.SetFocus(Focus.FocusFar);
             }
         }
 
         /// <summary>
-        /// Set the focus distance; applies only when CDUnified_Focus.Fix is selected for CDUnified_Focus focus using function SetFocus()
+        /// Set the focus distance; applies only when CDUnified_Focus.NearFixed is selected for CDUnified_Focus focus using function SetFocus()
         /// The argument, distance, is a normalize value, between 0 and 1, where 0 is the closest possible focus setting and 1 is the 
         /// farthest. 
         /// </summary>
@@ -1941,7 +1950,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="illumination"></param>
         public void SetIllumination(CDUnified_Illumination illumination)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
@@ -1975,11 +1984,11 @@ namespace Plugin.CortexDecoderUnifiedXF
             if (status == LicenseStatusCode.LicenseStatusLicenseActivated ||
                 status == LicenseStatusCode.LicenseStatusLicenseValid)
             {
-                return CDUnified_LicenseStatusCode.LicenseValid;
+                return CDUnified_LicenseStatusCode.LicenseActivated;
             }
             else if (status == LicenseStatusCode.LicenseStatusLicenseExpired)
             {
-                return CDUnified_LicenseStatusCode.LicenseStatusExpired;
+                return CDUnified_LicenseStatusCode.LicenseExpired;
             }
             return CDUnified_LicenseStatusCode.LicenseInvalid;
         }
@@ -1991,22 +2000,22 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="resolution"></param>
         public void SetResolution(CDUnified_Resolution resolution)
         {
-            if (dType == CD_DecodingType.DirectSdkDecode)
+            if (dType == CD_DecodingType.CD_FileDecode)
             {
                 throw new Exception("Please call SetDecodeType to CameraDecode in order to use camera related functions.");
             }
             mCurrentResolution = resolution;
             // Only 1080p, 720p and 480p reach the library. Other values are stored in
             // mCurrentResolution, but the camera resolution does not change.
-            if (resolution == CDUnified_Resolution.Resolution1080p)
+            if (resolution == CDUnified_Resolution.Resolution_1920x1080)
             {
                 mCortexDecoderLibrary.SetDecoderResolution(Com.Rensanor.Camera.Resolution.Resolution1920x1080);
             }
-            else if (resolution == CDUnified_Resolution.Resolution720p)
+            else if (resolution == CDUnified_Resolution.Resolution_1280x720)
             {
                 mCortexDecoderLibrary.SetDecoderResolution(Com.Rensanor.Camera.Resolution.Resolution1280x720);
             }
-            else if (resolution == CDUnified_Resolution.Resolution480p)
+            else if (resolution == CDUnified_Resolution.Resolution_640x480)
             {
                 mCortexDecoderLibrary.SetDecoderResolution(Com.Rensanor.Camera.Resolution.Resolution640x480);
             }
@@ -2303,11 +2312,11 @@ namespace Plugin.CortexDecoderUnifiedXF
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.Code11PropertiesChecksum.Code11PropertiesChecksumDisabled;
             }
-            else if (settings.checksum == Code11ChecksumEnum.Enabled1Digit)
+            else if (settings.checksum == Code11ChecksumEnum.EnabledDigit1)
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.Code11PropertiesChecksum.Code11PropertiesChecksumEnabled1Digit;
             }
-            else if (settings.checksum == Code11ChecksumEnum.Enabled2Digit)
+            else if (settings.checksum == Code11ChecksumEnum.EnabledDigit2)
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.Code11PropertiesChecksum.Code11PropertiesChecksumEnabled2Digit;
             }
@@ -2711,15 +2720,15 @@ namespace Plugin.CortexDecoderUnifiedXF
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.MSIPlesseyPropertiesChecksum.MSIPlesseyPropertiesChecksumDisabled;
             }
-            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledModulo10)
+            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledMod10)
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.MSIPlesseyPropertiesChecksum.MSIPlesseyPropertiesChecksumEnabledMod10;
             }
-            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledModulo1010)
+            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledMod10_10)
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.MSIPlesseyPropertiesChecksum.MSIPlesseyPropertiesChecksumEnabledMod1010;
             }
-            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledModulo1110)
+            else if (settings.checksum == MSIPlesseyChecksumEnum.EnabledMod11_10)
             {
                 propertiesObj.ChecksumProperties = Com.Rensanor.Symbology.Symbologies.MSIPlesseyPropertiesChecksum.MSIPlesseyPropertiesChecksumEnabledMod1110;
             }
@@ -2960,7 +2969,7 @@ namespace Plugin.CortexDecoderUnifiedXF
             propertiesObj.SaveProperties();
         }
 
-        public void LogInfo(string category, string message)
+        public void L(string category, string message)
         {
             Log.Info(category, message);
         }

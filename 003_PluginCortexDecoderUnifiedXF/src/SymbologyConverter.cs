@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Android.Text;
 using Android.Util;
 using Java.Lang;
 using Plugin.CortexDecoderUnifiedXF.Abstractions;
@@ -40,7 +39,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 				// table, so they are never stored.
 				CDUnified_SymbologyType symType = MapSymbologyTypeToUnifiedSymbologyType(javaSymbologyType);
 
-				if (symType != CDUnified_SymbologyType.CDUnified_SymbologyNone) {
+				if (symType != CDUnified_SymbologyType.Undefined) {
 					// The hash code is only written to the log and plays no part in the lookup
 					// key.
 					int hashcode = javaSymbologyTypeString.GetHashCode();
@@ -68,7 +67,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 			// produced it, through ToString().
 			string symTypeString = symtype.ToString();
 
-			CDUnified_SymbologyType cdunifiedSymType = CDUnified_SymbologyType.CDUnified_SymbologyNone;
+			CDUnified_SymbologyType cdunifiedSymType = CDUnified_SymbologyType.Undefined;
 
 			if (hashtable.ContainsKey(symTypeString)) {
 				cdunifiedSymType = (CDUnified_SymbologyType)hashtable[symTypeString];
@@ -84,310 +83,310 @@ namespace Plugin.CortexDecoderUnifiedXF
 		private static CDUnified_SymbologyType MapSymbologyTypeToUnifiedSymbologyType(Com.Rensanor.Symbology.SymbologyType symType)
 		{
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeAustraliaPost) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyAustraliaPost;
+				return CDUnified_SymbologyType.AustraliaPost;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeAztec) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyAztecCode;
+				return CDUnified_SymbologyType.Aztec;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeBC412) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyBC412;
+				return CDUnified_SymbologyType.BC412;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCanadaPost) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCanadaPost;
+				return CDUnified_SymbologyType.CanadaPost;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCodabar) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCodabar;
+				return CDUnified_SymbologyType.Codabar;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCodablockF) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCodablockF;
+				return CDUnified_SymbologyType.CodablockF;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode11) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode11;
+				return CDUnified_SymbologyType.Code11;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode128) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode128;
+				return CDUnified_SymbologyType.Code128;
 			}
 
 			// The CCA, CCB and CCC composite variants each get their own unified value instead of
 			// collapsing onto the base linear symbology.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode128CCA) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode128CompositeCCA;
+				return CDUnified_SymbologyType.Code128_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode128CCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode128CompositeCCB;
+				return CDUnified_SymbologyType.Code128_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode128CCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode128CompositeCCC;
+				return CDUnified_SymbologyType.Code128_CCC;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode32) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode32;
+				return CDUnified_SymbologyType.Code32;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode39)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode39;
+				return CDUnified_SymbologyType.Code39;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode49)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode49;
+				return CDUnified_SymbologyType.Code49;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeCode93)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyCode93;
+				return CDUnified_SymbologyType.Code93;
 			}
 
 			// The decoder's DataMatrix maps to the ECC200 entry in the unified list.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataMatrix) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyECC200DataMatrix;
+				return CDUnified_SymbologyType.DataMatrix;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDutchPost) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyDutchPost;
+				return CDUnified_SymbologyType.DutchPost;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN13) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN13;
+				return CDUnified_SymbologyType.EAN13;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN13CCA) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN13CompositeCCA;
+				return CDUnified_SymbologyType.EAN13_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN13CCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN13CompositeCCB;
+				return CDUnified_SymbologyType.EAN13_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN13CCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN13CompositeCCC;
+				return CDUnified_SymbologyType.EAN13_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN8)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN8;
+				return CDUnified_SymbologyType.EAN8;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN8CCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN8CompositeCCA;
+				return CDUnified_SymbologyType.EAN8_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN8CCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN8CompositeCCB;
+				return CDUnified_SymbologyType.EAN8_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeEAN8CCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyEAN8CompositeCCC;
+				return CDUnified_SymbologyType.EAN8_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeGridMatrix)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyGridMatrix;
+				return CDUnified_SymbologyType.GridMatrix;
 			}
 			// The decoder's DB14 name maps to DataBar14 in the unified list.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDB14)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBar14;
+				return CDUnified_SymbologyType.GS1Databar;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDB14CCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBar14CompositeCCA;
+				return CDUnified_SymbologyType.GS1Databar_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDB14CCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBar14CompositeCCB;
+				return CDUnified_SymbologyType.GS1Databar_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDB14CCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBar14CompositeCCC;
+				return CDUnified_SymbologyType.GS1Databar_CCC;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpanded)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpanded;
+				return CDUnified_SymbologyType.GS1DatabarExpanded;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedCCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedCCA;
+				return CDUnified_SymbologyType.GS1DatabarExpanded_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedCCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedCCB;
+				return CDUnified_SymbologyType.GS1DatabarExpanded_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedCCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedCCC;
+				return CDUnified_SymbologyType.GS1DatabarExpanded_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedStacked)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedStacked;
+				return CDUnified_SymbologyType.GS1DatabarExpandedStacked;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedStackedCCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedStackedCCA;
+				return CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedStackedCCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedStackedCCB;
+				return CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarExpandedStackedCCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarExpandedStackedCCC;
+				return CDUnified_SymbologyType.GS1DatabarExpandedStacked_CCC;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarLimited)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarLimited;
+				return CDUnified_SymbologyType.GS1DatabarLimited;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarLimitedCCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarLimitedCCA;
+				return CDUnified_SymbologyType.GS1DatabarLimited_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarLimitedCCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarLimitedCCB;
+				return CDUnified_SymbologyType.GS1DatabarLimited_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarLimitedCCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarLimitedCCC;
+				return CDUnified_SymbologyType.GS1DatabarLimited_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarStacked)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarStacked;
+				return CDUnified_SymbologyType.GS1DatabarStacked;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarStackedCCA)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarStackedCCA;
+				return CDUnified_SymbologyType.GS1DatabarStacked_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarStackedCCB)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarStackedCCB;
+				return CDUnified_SymbologyType.GS1DatabarStacked_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeDataBarStackedCCC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyDataBarStackedCCC;
+				return CDUnified_SymbologyType.GS1DatabarStacked_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeHanXin)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyHanXin;
+				return CDUnified_SymbologyType.HanXin;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeHongKong2of5)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyHongKong2of5;
+				return CDUnified_SymbologyType.HongKong2of5;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeIATA2of5)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyIATA2of5;
+				return CDUnified_SymbologyType.IATA2of5;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeInterleaved2of5)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyInterleaved2of5;
+				return CDUnified_SymbologyType.Interleaved2of5;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeJapanMail)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyJapanMail;
+				return CDUnified_SymbologyType.JapanPost;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeKoreaPost)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyKoreaPost;
+				return CDUnified_SymbologyType.KoreaPost;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeMatrix2of5)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyMatrix2of5;
+				return CDUnified_SymbologyType.Matrix2of5;
 			}
 			// The decoder's MC name maps to Maxicode.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeMC)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyMaxicode;
+				return CDUnified_SymbologyType.MaxiCode;
 			}
 			// MPDF maps to MicroPDF417.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeMPDF) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyMicroPDF417;
+				return CDUnified_SymbologyType.MicroPDF417;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeQRMicro) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyMicroQR;
+				return CDUnified_SymbologyType.QRMicro;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeMSIPlessy) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyMSIPlessey;
+				return CDUnified_SymbologyType.MSIPlessy;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeNEC2of5) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyNEC2of5;
+				return CDUnified_SymbologyType.NEC2of5;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypePDF417) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyPDF417;
+				return CDUnified_SymbologyType.PDF417;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypePharmacode) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyPharmacode;
+				return CDUnified_SymbologyType.Pharmacode;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypePlessy) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyPlessey;
+				return CDUnified_SymbologyType.Plessy;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeQR) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyQRCode;
+				return CDUnified_SymbologyType.QR;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeRoyalMail) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyRoyalMail;
+				return CDUnified_SymbologyType.RoyalMail;
 			}
 			// Straight 2 of 5 is named Standard 2 of 5 in the unified list.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeStraight2of5) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyStandard2of5;
+				return CDUnified_SymbologyType.Straight2of5;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeTelepen) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyTelepen;
+				return CDUnified_SymbologyType.Telepen;
 			}
 			// Trioptic maps to the Trioptic Code 39 entry.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeTrioptic) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyTriopticCode39;
+				return CDUnified_SymbologyType.Trioptic;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCA) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCA;
+				return CDUnified_SymbologyType.UPCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCACCA) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCACompositeCCA;
+				return CDUnified_SymbologyType.UPCA_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCACCB) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCACompositeCCB;
+				return CDUnified_SymbologyType.UPCA_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCACCC) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCACompositeCCC;
+				return CDUnified_SymbologyType.UPCA_CCC;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCE) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCE;
+				return CDUnified_SymbologyType.UPCE;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCECCA) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCECompositeCCA;
+				return CDUnified_SymbologyType.UPCE_CCA;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCECCB) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCECompositeCCB;
+				return CDUnified_SymbologyType.UPCE_CCB;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPCECCC) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPCECompositeCCC;
+				return CDUnified_SymbologyType.UPCE_CCC;
 			}
 
 			// UPU maps to the unified UPU FICS entry.
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUPU) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUPUFICS;
+				return CDUnified_SymbologyType.UPU;
 			}
 
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUSPSIntelligentMail)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyUSPSIntelligentMail;
+				return CDUnified_SymbologyType.USPSIntelligentMail;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUSPSPlanet)
 			{
-				return CDUnified_SymbologyType.CDUnified_SymbologyUSPSPlanet;
+				return CDUnified_SymbologyType.USPSPlanet;
 			}
 			if (symType == Com.Rensanor.Symbology.SymbologyType.SymbologyTypeUSPSPostnet) {
-				return CDUnified_SymbologyType.CDUnified_SymbologyUSPSPostnet;
+				return CDUnified_SymbologyType.USPSPostnet;
 			}
 			// Fallback for any kind not matched above; Initialize relies on this value to leave
 			// the kind out of the table.
-			return CDUnified_SymbologyType.CDUnified_SymbologyNone;
+			return CDUnified_SymbologyType.Undefined;
 		}
     }
 }

@@ -67,7 +67,8 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
         /// </summary>
         On,
         Off,
-        Auto
+        Auto,
+        Laser
     }
 
     public enum CDUnified_PreprocessType

@@ -6,6 +6,7 @@ using Plugin.CortexDecoderUnifiedXF.Abstractions;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Plugin.CortexDecoderUnifiedXF.Abstractions.CameraPreview), typeof(Plugin.CortexDecoderUnifiedXF.Droid.CameraPreviewRenderer))]
 
 namespace Plugin.CortexDecoderUnifiedXF.Droid
 {
@@ -57,10 +58,10 @@ namespace Plugin.CortexDecoderUnifiedXF.Droid
 			switch (e.Action)
 			{
 				case MotionEventActions.Down:
-					ea.Action = CameraPreviewTouchAction.Started;
+					ea.Action = CameraPreviewTouchAction.Down;
 					break;
 				case MotionEventActions.Up:
-					ea.Action = CameraPreviewTouchAction.Ended;
+					ea.Action = CameraPreviewTouchAction.Up;
 					break;
 			}
 

@@ -18,6 +18,7 @@ using Plugin.CortexDecoderUnifiedXF.Abstractions;
 
 using View = Android.Views.View;
 using Color = Xamarin.Forms.Color;
+using Rect = Android.Graphics.Rect;
 
 namespace Plugin.CortexDecoderUnifiedXF.Droid
 {

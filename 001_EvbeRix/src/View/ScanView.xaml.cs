@@ -1,3 +1,4 @@
+using Plugin.CortexDecoderUnifiedXF;
 using Plugin.CortexDecoderUnifiedXF.Abstractions;
 using System;
 using System.Collections.Generic;
@@ -46,14 +47,14 @@ namespace EvbeRix.View
 
 			// Set the type of barcodes in which you would like to decode. Setting to 'Auto' will decode
 			// ALL supported barcodes, which may degrade overall barcode decoding performance.
-			cortexDecoder.SetDecodeType(CD_DecodingType.CD_Auto, "");
+			cortexDecoder.SetDecodeType(CD_DecodingType.CD_CameraDecode, "");
 
 			// Activate license for CortexDecode
 			// Please replacing replaceLicenseKeyStr with the license key provided by CortexDecoder;  only if online licensing, replace the customerId string with the Id provided by Cortexdecoder
 			licenseStatus = cortexDecoder.SetLicenseKey(replaceLicenseKeyStr, replaceCustomerId);
 
 			// if needed user may implement logic in SetLicenseKey results
-			if (licenseStatus != CDUnified_LicenseStatusCode.CD_LicenseStatus_OK)
+			if (licenseStatus != CDUnified_LicenseStatusCode.LicenseActivated)
 			{
 				// The license status is shown as text in the result area instead of stopping
 				// construction. Scanning setup still goes ahead below.
@@ -116,14 +117,14 @@ namespace EvbeRix.View
 
 			// After a failed license check the result grid stays visible, so the license status
 			// remains on screen.
-			if (licenseStatus == CDUnified_LicenseStatusCode.CD_LicenseStatus_OK)
+			if (licenseStatus == CDUnified_LicenseStatusCode.LicenseActivated)
 			{
 				gridResult.IsVisible = false;
 			}
 			gridCopyMessage.IsVisible = false;
 			btnStartDecode.IsEnabled = false;
 
-			cortexDecoder.SetFocus(CDUnified_Focus.CD_Default);
+			cortexDecoder.SetFocus(CDUnified_Focus.Auto);
 			cortexDecoder.EnableVideoCapture(true);
 			cortexDecoder.EnableDecoding(true);
 			// clears any barcode overlays you may have left from a previous scanning

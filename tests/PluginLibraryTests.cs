@@ -56,7 +56,7 @@ namespace EvbeRix.Tests
         [Fact]
         public void CameraDecode_DecodesAFrameFromAnImageFile()
         {
-            com.rensanor.camera.Camera.FrameFiles.Add(Codes.ImageFile("seen by the camera"));
+            com.rensanor.camera.Camera.FrameFiles.Enqueue(Codes.ImageFile("seen by the camera"));
             decoder.SetDecodeType(CD_DecodingType.CD_CameraDecode);
             try
             {

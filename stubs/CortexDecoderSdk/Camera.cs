@@ -1,5 +1,5 @@
 // Stand-in for the phone's camera (a device): it looks at image files instead of the world. FrameFiles names them;
-// while the preview and decoding are on, each is delivered once, in order, as a grey (luminance) frame of the
+// while the preview and decoding are on, each is taken from it in turn and delivered as a grey (luminance) frame of the
 // camera's resolution, upright for a portrait display: the picture centred at its own size on white, scaled down
 // only when it does not fit.
 using System;
@@ -12,14 +12,9 @@ namespace com.rensanor.camera
     public sealed class Camera
     {
         /// <summary>
-        /// The setting that names the image files the camera sees, in the order it sees them.
+        /// The setting that names the image files the camera is yet to see, in the order it sees them.
         /// </summary>
-        public static List<string> FrameFiles { get; } = new List<string>();
-
-        /// <summary>
-        /// How many of FrameFiles the camera has delivered.
-        /// </summary>
-        public static int Delivered { get; private set; }
+        public static Queue<string> FrameFiles { get; } = new Queue<string>();
 
         /// <summary>
         /// Takes the next image file as a frame of width x height, or gives null when none is left.
@@ -29,9 +24,8 @@ namespace com.rensanor.camera
             string file;
             lock (FrameFiles)
             {
-                if (Delivered >= FrameFiles.Count)
+                if (!FrameFiles.TryDequeue(out file))
                     return null;
-                file = FrameFiles[Delivered++];
             }
             ImageResult image = ImageResult.FromMemory(File.ReadAllBytes(file), ColorComponents.Grey);
             double scale = Math.Min(1.0, Math.Min((double)width / image.Width, (double)height / image.Height));

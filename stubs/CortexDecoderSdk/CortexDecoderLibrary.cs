@@ -17,7 +17,7 @@ using ZXing.Common;
 
 namespace com.rensanor.decoder
 {
-    public partial class CortexDecoderLibrary
+    public partial class CortexDecoderLibrary : Android.OS.MessageQueue.IIdleHandler
     {
         /// <summary>
         /// The ZXing formats that decode each symbology, and the properties class whose settings enable it.
@@ -52,7 +52,7 @@ namespace com.rensanor.decoder
         object licenseCallback;
         bool decoding;
         bool previewing;
-        bool framePending;
+        bool watching;
         int sensorWidth = 1920;
         int sensorHeight = 1080;
         int barcodesToDecode = 1;
@@ -273,24 +273,26 @@ namespace com.rensanor.decoder
         public void closeCamera() => previewing = false;
 
         /// <summary>
-        /// While the preview and decoding are on, the camera's frames go to the decoder, one per turn of the main looper.
+        /// While the preview and decoding are on, the camera's frames go to the decoder, one at a time, whenever the
+        /// main looper has nothing else to do.
         /// </summary>
         void DeliverFrames()
         {
-            if (!previewing || !decoding || framePending)
+            if (!previewing || !decoding || watching)
                 return;
-            framePending = true;
-            new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
-            {
-                framePending = false;
-                if (!previewing || !decoding || shared != this)
-                    return;
-                byte[] frame = Camera.NextFrame(sensorHeight, sensorWidth);
-                if (frame == null)
-                    return;
-                Decode(frame, sensorHeight, sensorWidth, sensorHeight);
-                DeliverFrames();
-            });
+            watching = true;
+            Android.OS.Looper.MainLooper.Queue.AddIdleHandler(this);
+        }
+
+        public bool QueueIdle()
+        {
+            watching = previewing && decoding && shared == this;
+            if (!watching)
+                return false;
+            byte[] frame = Camera.NextFrame(sensorHeight, sensorWidth);
+            if (frame != null)
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => Decode(frame, sensorHeight, sensorWidth, sensorHeight));
+            return true;
         }
 
         public Size getSizeForROI() => new Size(sensorWidth, sensorHeight);

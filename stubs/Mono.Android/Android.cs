@@ -86,15 +86,30 @@ namespace Android.App
         public bool MainLauncher { get; set; }
     }
 
+    /// <summary>
+    /// An activity; the Perform* calls are how the system (here the host) drives its lifecycle.
+    /// </summary>
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
     public class Activity : Context
     {
+        public bool IsFinishing { get; private set; }
+
+        public void Finish() => IsFinishing = true;
+
+        public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
+        public void PerformStart() => OnStart();
+        public void PerformResume() => OnResume();
+        public void PerformPause() => OnPause();
+        public void PerformStop() => OnStop();
+        public void PerformRestart() => OnRestart();
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
+        protected virtual void OnRestart() { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
-        public virtual void OnBackPressed() { }
+        public virtual void OnBackPressed() => Finish();
     }
 }
 
@@ -103,6 +118,13 @@ namespace Android.OS
     [Register("android/os/Bundle", DoNotGenerateAcw = true)]
     public sealed class Bundle : Java.Lang.Object
     {
+        readonly Dictionary<string, string> strings = new Dictionary<string, string>();
+
+        public void PutString(string key, string value) => strings[key] = value;
+
+        public string GetString(string key) => strings.TryGetValue(key, out string value) ? value : null;
+
+        public ICollection<string> KeySet() => strings.Keys;
     }
 
     public static class Build
@@ -122,6 +144,8 @@ namespace Android.OS
 
         public static Looper MainLooper { get; } = new Looper();
 
+        public MessageQueue Queue { get; } = new MessageQueue();
+
         internal void Enqueue(Action action)
         {
             lock (queue)
@@ -129,7 +153,7 @@ namespace Android.OS
         }
 
         /// <summary>
-        /// Runs the queued messages, and those they post, until the queue is empty.
+        /// Runs the queued messages, and those they post, until the queue is empty and its idle handlers post no more.
         /// </summary>
         public void Pump()
         {
@@ -139,12 +163,33 @@ namespace Android.OS
                 lock (queue)
                 {
                     if (queue.Count == 0)
-                        return;
+                    {
+                        Queue.Idle();
+                        if (queue.Count == 0)
+                            return;
+                    }
                     next = queue.Dequeue();
                 }
                 next();
             }
         }
+    }
+
+    public sealed class MessageQueue
+    {
+        public interface IIdleHandler
+        {
+            /// <summary>
+            /// Called when the queue has run out of messages; false removes the handler.
+            /// </summary>
+            bool QueueIdle();
+        }
+
+        readonly List<IIdleHandler> idleHandlers = new List<IIdleHandler>();
+
+        public void AddIdleHandler(IIdleHandler handler) => idleHandlers.Add(handler);
+
+        internal void Idle() => idleHandlers.RemoveAll(handler => !handler.QueueIdle());
     }
 
     public class Handler : Java.Lang.Object

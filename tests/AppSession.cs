@@ -40,13 +40,15 @@ namespace EvbeRix.Tests
 
         /// <summary>
         /// Ends the app as its process would end: the plug-in, which outlives apps here, stops its camera and forgets
-        /// the app's decode handler.
+        /// the app's decode handler and camera preview.
         /// </summary>
         public void Dispose()
         {
             CrossCortexDecoderUnifiedXF.Current.EnableVideoCapture(false);
             typeof(CortexDecoderUnifiedXFImplementation).GetField("decodeEvent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(CrossCortexDecoderUnifiedXF.Current, null);
             Pump();
+            Activity.PerformDestroy();
+            UICameraPreview.myCameraPreview = null;
         }
 
         public static void Pump() => Looper.MainLooper.Pump();

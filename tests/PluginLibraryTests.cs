@@ -148,5 +148,63 @@ namespace EvbeRix.Tests
             Assert.Equal(new[] { "first", "second" }, result.multiDecodeData.OrderBy(d => d));
             Assert.Equal(2, decoder.GetScannedBarcodeRectangles().rectsCnt);
         }
+    
+        [Fact]
+        public void CodewordsOutput_GivesTheCodewordsOfTheLastCodeUntilSwitchedOff()
+        {
+            decoder.EnableCodewordsOutput(true);
+            Decode(Codes.Frame(640, 480, ("codewords", 100, 50)), 640, 480);
+
+            Assert.True(decoder.GetNumberOfCodewords() > 0);
+            Assert.Equal(decoder.GetNumberOfCodewords(), decoder.GetCodewordAfterErrorCorrection().Length);
+
+            decoder.EnableCodewordsOutput(false);
+            Assert.Equal(0, decoder.GetNumberOfCodewords());
+            Assert.Null(decoder.GetCodewordBeforeErrorCorrection());
+        }
+
+        [Fact]
+        public void DataFormattingParsingAndVerification_AreKeptPerType()
+        {
+            decoder.SetDataFormatting("@PC:");
+            decoder.SetDataParsingPropertyWithConfigString(CDUnified_DataParsingType.CDUnified_DataParsing_GS1Parsing, "gs1");
+            decoder.SetDataParsingPropertyWithConfigString(CDUnified_DataParsingType.CDUnified_DataParsing_JSONDLParsing, "json");
+            decoder.SetVerificationType(CDUnified_VerificationType.Verification_ISO15415, 1920, 1080, 500, 500);
+
+            Assert.True(decoder.IsDataFormattingEnabled());
+            Assert.Equal("@PC:", decoder.GetConfigStringForDataFormatting());
+            Assert.Equal("gs1", decoder.GetConfigStringForDataParsingType(CDUnified_DataParsingType.CDUnified_DataParsing_GS1Parsing));
+            Assert.Equal("json", decoder.GetConfigStringForDataParsingType(CDUnified_DataParsingType.CDUnified_DataParsing_JSONDLParsing));
+            Assert.Equal(CDUnified_VerificationType.Verification_ISO15415, decoder.GetVerificationType());
+            decoder.SetVerificationType(CDUnified_VerificationType.Verification_AIMDPM, 1920, 1080, 500, 500);
+            Assert.Equal(CDUnified_VerificationType.Verification_AIMDPM, decoder.GetVerificationType());
+        }
+
+        [Fact]
+        public void CameraCapabilities_AreAskedOfTheCameraOnlyInCameraMode()
+        {
+            Assert.Throws<Exception>(() => decoder.IsCameraTypeSupported(CDUnified_CameraType.BackCamera));
+
+            decoder.SetDecodeType(CD_DecodingType.CD_CameraDecode);
+
+            Assert.True(decoder.IsCameraTypeSupported(CDUnified_CameraType.BackCamera));
+            Assert.False(decoder.IsCameraTypeSupported(CDUnified_CameraType.FrontCamera));
+            Assert.True(decoder.IsFocusModeSupported(CDUnified_Focus.Auto));
+            Assert.True(decoder.IsFocusModeSupported(CDUnified_Focus.NearFixed));
+            Assert.False(decoder.IsFocusModeSupported(CDUnified_Focus.FarFixed));
+            Assert.True(decoder.IsIlluminationSupported(CDUnified_Illumination.On));
+            Assert.False(decoder.IsIlluminationSupported(CDUnified_Illumination.Laser));
+            Assert.Equal(new[] { 1f, 2f, 4f }, decoder.GetZoomRatios());
+            decoder.SetExposureCompensation(3);
+            Assert.Equal(3 * decoder.GetExposureStep(), decoder.GetExposureValue());
+        }
+
+        [Fact]
+        public void Versions_NameTheAppDecoderAndPlatform()
+        {
+            Assert.Equal("1.0 (Build 1)", decoder.GetAppVersion());
+            Assert.Matches(@"^ZXing\.Net \d+(\.\d+)+$", decoder.GetDecoderVersion());
+            Assert.Equal(new Version(), decoder.GetPlatformVersionNumber());
+        }
     }
 }

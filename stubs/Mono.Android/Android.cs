@@ -94,6 +94,11 @@ namespace Android.App
     {
         public bool IsFinishing { get; private set; }
 
+        /// <summary>
+        /// Makes the view the root of this activity's window.
+        /// </summary>
+        public void SetContentView(Android.Views.View view) => view.isWindowRoot = true;
+
         public void Finish() => IsFinishing = true;
 
         public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
@@ -102,6 +107,7 @@ namespace Android.App
         public void PerformPause() => OnPause();
         public void PerformStop() => OnStop();
         public void PerformRestart() => OnRestart();
+        public void PerformDestroy() => OnDestroy();
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
@@ -109,6 +115,7 @@ namespace Android.App
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
         public virtual void OnBackPressed() => Finish();
     }
 }
@@ -316,6 +323,39 @@ namespace Android.Views
 
         public void BringToFront() => Parent?.BringChildToFront(this);
 
+        bool layoutRequested;
+
+        internal bool isWindowRoot;
+
+        public bool IsAttachedToWindow
+        {
+            get
+            {
+                View root = this;
+                while (root.Parent != null)
+                    root = root.Parent;
+                return root.isWindowRoot;
+            }
+        }
+
+        /// <summary>
+        /// Lays the view's window out again, from its root, on the main looper's next turn; a view in no window waits.
+        /// </summary>
+        public void RequestLayout()
+        {
+            View root = this;
+            while (root.Parent != null)
+                root = root.Parent;
+            if (!root.isWindowRoot || root.layoutRequested)
+                return;
+            root.layoutRequested = true;
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                root.layoutRequested = false;
+                root.Layout(root.Left, root.Top, root.Right, root.Bottom);
+            });
+        }
+
         public void Invalidate() { }
 
         public void Draw(Canvas canvas) => OnDraw(canvas);
@@ -344,12 +384,16 @@ namespace Android.Views
                 throw new InvalidOperationException("java.lang.IllegalStateException: The specified child already has a parent.");
             children.Add(child);
             child.Parent = this;
+            RequestLayout();
         }
 
         public void RemoveView(View view)
         {
             if (view != null && children.Remove(view))
+            {
                 view.Parent = null;
+                RequestLayout();
+            }
         }
 
         public void BringChildToFront(View child)

@@ -2,6 +2,7 @@
 // services for "Android" (main-thread calls go to the main Looper) and what Application needs.
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
@@ -25,12 +26,23 @@ namespace Xamarin.Forms
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
+            RegisterDependencies(activity.GetType().Assembly);
             if (IsInitialized)
                 return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             IsInitialized = true;
+        }
+
+        /// <summary>
+        /// The [assembly: Dependency] services of the app's head, for DependencyService.
+        /// </summary>
+        static void RegisterDependencies(Assembly assembly)
+        {
+            MethodInfo register = typeof(DependencyService).GetMethods().Single(m => m.Name == nameof(DependencyService.Register) && m.GetGenericArguments().Length == 1);
+            foreach (CustomAttributeData dependency in assembly.GetCustomAttributesData().Where(a => a.AttributeType == typeof(DependencyAttribute)))
+                register.MakeGenericMethod((Type)dependency.ConstructorArguments[0].Value).Invoke(null, null);
         }
 
         sealed class SystemResourcesProvider : ISystemResourcesProvider

@@ -30,6 +30,7 @@ namespace Xamarin.Forms.Platform.Android
             Application.SetCurrentApplication(application);
             current?.Close();
             current = Screen = new FormsScreen(this);
+            SetContentView(Screen.Root);
             Screen.Show(application.MainPage);
         }
 
@@ -49,6 +50,12 @@ namespace Xamarin.Forms.Platform.Android
             application.SendSleep();
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            Screen?.Close();
+        }
+
         public override void OnBackPressed()
         {
             if (!application.MainPage.SendBackButtonPressed())
@@ -64,6 +71,8 @@ namespace Xamarin.Forms.Platform.Android
 
         readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer>();
         readonly RootView root;
+
+        internal global::Android.Views.View Root => root;
         readonly int toastsBefore = Toast.Shown.Count;
         Page page;
         bool syncPosted;
@@ -273,7 +282,14 @@ namespace Xamarin.Forms.Platform.Android
         {
             public RootView(global::Android.Content.Context context) : base(context) { }
 
-            protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
+            protected override void OnLayout(bool changed, int l, int t, int r, int b)
+            {
+                for (int i = 0; i < ChildCount; i++)
+                {
+                    global::Android.Views.View child = GetChildAt(i);
+                    child.Layout(child.Left, child.Top, child.Right, child.Bottom);
+                }
+            }
         }
     }
 }

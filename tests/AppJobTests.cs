@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Widget;
 using com.rensanor.camera;
 using EvbeRix.View;
@@ -96,14 +97,14 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
-        public void Copy_PutsTheResultOnTheClipboardAndShowsTheMessageUntilClosed()
+        public async Task Copy_PutsTheResultOnTheClipboardAndShowsTheMessageUntilClosed()
         {
             using var app = Scanning();
             app.ShowCode("copy me");
             const string message = "Your QR data has been copied to your clipboard.  You may paste this data into other apps.";
 
             app.Tap(app.CopyButton);
-            Assert.Equal("copy me", Clipboard.GetTextAsync().Result);
+            Assert.Equal("copy me", await Clipboard.GetTextAsync());
             Assert.Contains(message, app.Texts);
 
             app.Tap(app.CloseCopyMessageButton);
@@ -178,7 +179,7 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
-        public void PreviousScans_ListsNewestFirstUnderAHeadingAndCopiesAnItem()
+        public async Task PreviousScans_ListsNewestFirstUnderAHeadingAndCopiesAnItem()
         {
             using var app = Scanning();
             app.ShowCode("older");
@@ -191,7 +192,7 @@ namespace EvbeRix.Tests
                 app.Texts.Where(t => t == "newer" || t == "older" || t == "Previous Scans").Skip(1));
 
             app.Tap(app.Find<Button>(app.Find<PreviousScanItemView>()));
-            Assert.Equal("newer", Clipboard.GetTextAsync().Result);
+            Assert.Equal("newer", await Clipboard.GetTextAsync());
             Assert.Equal("Data is copied.", Toast.Shown.Last());
         }
 

@@ -42,8 +42,6 @@ namespace Java.Lang
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => JavaVM.Wrap<T>(handle);
 
-        public static Object GetObject(IntPtr handle, JniHandleOwnership transfer) => JavaVM.Wrap<Object>(handle);
-
         /// <summary>
         /// Java's toString(): an enum constant gives its name.
         /// </summary>

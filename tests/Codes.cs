@@ -15,13 +15,19 @@ namespace EvbeRix.Tests
     /// </summary>
     static class Codes
     {
-        public static byte[] Frame(int width, int height, params (string Text, int X, int Y)[] codes)
+        public static byte[] Frame(int width, int height, params (string Text, int X, int Y)[] codes) => Frame(width, height, null, codes);
+
+        /// <summary>
+        /// With a charset, the text is written in that charset's bytes, with no ECI marking which it is.
+        /// </summary>
+        public static byte[] Frame(int width, int height, string charset, params (string Text, int X, int Y)[] codes)
         {
             var frame = new byte[width * height];
             Array.Fill(frame, (byte)255);
+            var options = new ZXing.QrCode.QrCodeEncodingOptions { Width = 240, Height = 240, Margin = 2, CharacterSet = charset, DisableECI = true };
             foreach (var code in codes)
             {
-                PixelData qr = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 240, Height = 240, Margin = 2 } }.Write(code.Text);
+                PixelData qr = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = options }.Write(code.Text);
                 for (int y = 0; y < qr.Height; y++)
                     for (int x = 0; x < qr.Width; x++)
                         frame[(code.Y + y) * width + code.X + x] = qr.Pixels[(y * qr.Width + x) * 4];

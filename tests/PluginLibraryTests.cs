@@ -85,6 +85,30 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
+        public void EnableDecodingOff_DropsResults()
+        {
+            decoder.EnableDecoding(false);
+
+            Decode(Codes.Frame(640, 480, ("dropped", 100, 50)), 640, 480);
+
+            Assert.Empty(events);
+        }
+
+        [Fact]
+        public void SetCharsetEncoding_ReadsTheCodesBytesInThatCharset()
+        {
+            byte[] frame = Codes.Frame(640, 480, "ISO-8859-1", ("caf\u00e9 cr\u00e8me", 100, 50));
+
+            decoder.SetCharsetEncoding(CDUnified_CharsetEncoding.CS_ISO_8859_1);
+            Decode(frame, 640, 480);
+            decoder.SetCharsetEncoding(CDUnified_CharsetEncoding.CS_UTF_8);
+            Decode(frame, 640, 480);
+
+            Assert.Equal("caf\u00e9 cr\u00e8me", events[0].decodeData);
+            Assert.NotEqual("caf\u00e9 cr\u00e8me", events[1].decodeData);
+        }
+
+        [Fact]
         public void Licence_IsRefused()
         {
             Assert.Equal(CDUnified_LicenseStatusCode.LicenseInvalid, decoder.SetLicenseKey("ANY-KEY", "ANY-CUSTOMER"));

@@ -1,7 +1,9 @@
 // Stand-in for the vendor's Java decoder SDK: com.rensanor.decoder.CortexDecoderLibrary, with the Java members that
 // the binding calls on the jobs' paths. Decoding hands on to ZXing.Net: luminance from the frame buffer, only the
 // symbologies that their saved properties enable, the number of codes asked for, the region of interest when ROI
-// decoding is on; each result goes to the registered callback with its data, symbology type and four corners.
+// decoding is on, the charset asked for; each result goes to the registered callback with its data, symbology type
+// and four corners. Settings that ZXing has no use for (time limits, tolerance, DPM, preprocessing...) are taken and
+// have no effect.
 // The licence check always refuses: no key is accepted, nothing is activated, the expiry date is none (the epoch).
 // Decoding itself is not gated by the licence.
 using System;
@@ -60,6 +62,7 @@ namespace com.rensanor.decoder
         bool roiDecoding;
         int roiLeft, roiTop, roiWidth, roiHeight;
         bool codewordsOutput;
+        string charset;
         string dataFormatting = "";
         readonly Dictionary<CD_DataParsingType, string> dataParsing = new Dictionary<CD_DataParsingType, string>();
         CD_VerificationType verificationType = CD_VerificationType.CD_Verification_None;
@@ -169,7 +172,7 @@ namespace com.rensanor.decoder
         public void setPreprocessType(CD_PreprocessType type) { }
         public void setDPMProperty(CD_DPMType type) { }
         public void setCustomMode(CD_CustomMode mode) { }
-        public void setEncodingCharsetName(string charset) { }
+        public void setEncodingCharsetName(string charset) => this.charset = charset;
         public void enableMultiCodeOutputByPriority(bool enable) { }
         public void setDuplicateDelay(int milliseconds) { }
         public void enableVibrateOnScan(bool enable) { }
@@ -210,7 +213,7 @@ namespace com.rensanor.decoder
                 return;
             var reader = new BarcodeReaderGeneric
             {
-                Options = new DecodingOptions { TryHarder = true, PossibleFormats = enabled.Select(s => s.Format).Distinct().ToList() },
+                Options = new DecodingOptions { TryHarder = true, CharacterSet = charset, PossibleFormats = enabled.Select(s => s.Format).Distinct().ToList() },
             };
             var source = new PlanarYUVLuminanceSource(luminance, stride, height, left, top, w, h, false);
             Result[] results = barcodesToDecode > 1 ? reader.DecodeMultiple(source) ?? new Result[0] : new[] { reader.Decode(source) }.Where(r => r != null).ToArray();

@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android (the Android platform): Android.Runtime.JNIEnv, the JNI calls that the binding code
 // makes, carried out on the in-process Java side (JavaVM). References are the handles of that side's table, so
-// local and global references are the same handle, and deleting one releases nothing.
+// local and global references are the same handle; deleting a local reference frees only a primitive array's.
 using System;
 
 namespace Android.Runtime
@@ -73,7 +73,7 @@ namespace Android.Runtime
 
         public static IntPtr NewString(string text) => JavaVM.Ref(text);
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => (string)JavaVM.Deref(value);
-        public static void DeleteLocalRef(IntPtr jobject) { }
+        public static void DeleteLocalRef(IntPtr jobject) => JavaVM.DeleteLocalRef(jobject);
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
         public static void DeleteGlobalRef(IntPtr jobject) { }
         public static IntPtr GetObjectClass(IntPtr jobject) => JavaVM.Ref(JavaVM.ClassOf(JavaVM.Deref(jobject)));

@@ -95,6 +95,21 @@ namespace Android.Runtime
             }
         }
 
+        /// <summary>
+        /// Frees the handle of an array of primitives (a frame, say), which has no identity to keep.
+        /// </summary>
+        public static void DeleteLocalRef(IntPtr handle)
+        {
+            lock (gate)
+            {
+                if (objects.TryGetValue(handle, out object javaObject) && javaObject is Array array && array.GetType().GetElementType().IsPrimitive)
+                {
+                    objects.Remove(handle);
+                    handles.Remove(javaObject);
+                }
+            }
+        }
+
         internal static IntPtr NewPeer()
         {
             lock (gate)
@@ -204,6 +219,8 @@ namespace Android.Runtime
                 return Wrap(Ref(javaValue), type);
             if (type.IsArray && javaValue is Array items)
             {
+                if (type.GetElementType().IsPrimitive || type == typeof(string[]))
+                    return items.Clone();
                 Type element = type.GetElementType();
                 Array array = Array.CreateInstance(element, items.Length);
                 for (int i = 0; i < items.Length; i++)
@@ -230,6 +247,8 @@ namespace Android.Runtime
                     return managed;
                 case Array items:
                     Type element = items.GetType().GetElementType();
+                    if (element.IsPrimitive || element == typeof(string))
+                        return items.Clone();
                     Array copy = Array.CreateInstance(typeof(IJavaObject).IsAssignableFrom(element) ? typeof(object) : element, items.Length);
                     for (int i = 0; i < items.Length; i++)
                         copy.SetValue(ToJava(items.GetValue(i)), i);

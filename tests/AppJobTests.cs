@@ -172,7 +172,7 @@ namespace EvbeRix.Tests
                 app.Tap(hidden);
             Assert.Equal(toasts, Toast.Shown.Count);
             app.Tap(hidden);
-            Assert.Equal("License will be expired on 01/01/1970 00:00:00", Toast.Shown.Last());
+            Assert.Equal("License will be expired on " + new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc), Toast.Shown.Last());
             for (int tap = 11; tap <= 20; tap++)
                 app.Tap(hidden);
             Assert.Equal(toasts + 2, Toast.Shown.Count);

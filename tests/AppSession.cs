@@ -70,10 +70,12 @@ namespace EvbeRix.Tests
         /// </summary>
         public bool ShowCode(string text)
         {
-            Camera.FrameFiles.Enqueue(Codes.ImageFile(text));
+            string file = Codes.ImageFile(text);
+            Camera.FrameFiles.Enqueue(file);
             Pump();
             bool seen = Camera.FrameFiles.Count == 0;
             Camera.FrameFiles.Clear();
+            System.IO.File.Delete(file);
             return seen;
         }
 

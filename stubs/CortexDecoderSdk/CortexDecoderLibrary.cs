@@ -51,7 +51,6 @@ namespace com.rensanor.decoder
         readonly Android.Views.View cameraPreview;
         readonly bool hasCamera;
         object callback;
-        object licenseCallback;
         bool decoding;
         bool previewing;
         bool watching;
@@ -98,13 +97,7 @@ namespace com.rensanor.decoder
 
         public LicenseStatusCode SetLicenseKeyString(string key, string customerId) => LicenseStatusCode.LicenseStatus_LicenseInvalid;
 
-        public void activateLicense(string key)
-        {
-            if (licenseCallback != null)
-                JavaVM.CallManaged((IJavaObject)licenseCallback, "onActivationResult", "(Lcom/rensanor/licensing/LicenseStatusCode;)V", LicenseStatusCode.LicenseStatus_LicenseInvalid);
-        }
-
-        public void setLicenseCallback(object callback) => licenseCallback = callback;
+        public void activateLicense(string key) { }
 
         public bool isLicenseActivated() => false;
 

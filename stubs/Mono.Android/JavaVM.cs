@@ -574,8 +574,7 @@ namespace Android.Runtime
         public static bool IsInstanceOf(object javaObject, string className)
         {
             Type type = javaObject.GetType();
-            return type.GetInterfaces().Concat(Ancestors(type)).Any(t => JavaName(t) == className
-                || t.GetCustomAttribute<RegisterAttribute>(false)?.Name == className);
+            return type.GetInterfaces().Concat(Ancestors(type)).Any(t => JavaName(t) == className);
         }
 
         static IEnumerable<Type> Ancestors(Type type)

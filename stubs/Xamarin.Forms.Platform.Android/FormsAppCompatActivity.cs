@@ -128,14 +128,15 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (page == null)
                 return;
-            List<VisualElement> rendered = Tree(page).OfType<VisualElement>().Where(e => RendererType(e.GetType()) != null).ToList();
+            List<ExportRendererAttribute> exports = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetCustomAttributes<ExportRendererAttribute>()).ToList();
+            List<VisualElement> rendered = Tree(page).OfType<VisualElement>().Where(e => RendererType(exports, e.GetType()) != null).ToList();
             foreach (VisualElement gone in renderers.Keys.Except(rendered).ToList())
                 RemoveRenderer(gone);
             foreach (VisualElement element in rendered)
             {
                 if (!renderers.TryGetValue(element, out IVisualElementRenderer renderer))
                 {
-                    renderers[element] = renderer = (IVisualElementRenderer)Activator.CreateInstance(RendererType(element.GetType()));
+                    renderers[element] = renderer = (IVisualElementRenderer)Activator.CreateInstance(RendererType(exports, element.GetType()));
                     renderer.SetElement(element);
                     root.AddView(renderer.View);
                     element.SizeChanged += (s, e) => ScheduleSync();
@@ -171,13 +172,11 @@ namespace Xamarin.Forms.Platform.Android
             return new SizeRequest(new Size(double.IsInfinity(widthConstraint) ? width : Math.Min(width, widthConstraint), lines * fontSize * 1.2));
         }
 
-        static Type RendererType(Type elementType)
+        static Type RendererType(List<ExportRendererAttribute> exports, Type elementType)
         {
             for (Type type = elementType; type != null; type = type.BaseType)
             {
-                ExportRendererAttribute export = AppDomain.CurrentDomain.GetAssemblies()
-                    .SelectMany(a => a.GetCustomAttributes<ExportRendererAttribute>())
-                    .FirstOrDefault(e => e.Element == type);
+                ExportRendererAttribute export = exports.FirstOrDefault(e => e.Element == type);
                 if (export != null)
                     return export.Renderer;
             }

@@ -327,17 +327,6 @@ namespace Android.Views
 
         internal bool isWindowRoot;
 
-        public bool IsAttachedToWindow
-        {
-            get
-            {
-                View root = this;
-                while (root.Parent != null)
-                    root = root.Parent;
-                return root.isWindowRoot;
-            }
-        }
-
         /// <summary>
         /// Lays the view's window out again, from its root, on the main looper's next turn; a view in no window waits.
         /// </summary>
@@ -473,7 +462,6 @@ namespace Android.Graphics
 
         public Color Color { get; set; }
         public float StrokeWidth { get; set; }
-        public bool AntiAlias { get; set; }
         public Style PaintStyle { get; private set; }
 
         public void SetStyle(Style style) => PaintStyle = style;

@@ -43,10 +43,8 @@ namespace Android.Runtime
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallIntMethod(jobject, jmethod, parms);
 
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => (long)JavaVM.Call(jobject, jmethod, (JValue*)null);
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallLongMethod(jobject, jmethod);
 
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => (float)JavaVM.Call(jobject, jmethod, (JValue*)null);
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallFloatMethod(jobject, jmethod);
 
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => JavaVM.Ref(JavaVM.Call(jobject, jmethod, (JValue*)null));
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Ref(JavaVM.Call(jobject, jmethod, parms));

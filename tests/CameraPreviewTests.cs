@@ -78,6 +78,37 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
+        public void HighlightROI_FramesTheRegionWithBothOffsets()
+        {
+            HostActivity activity = Start();
+            activity.Preview.WidthRequest = 264;
+            activity.Preview.HorizontalOptions = LayoutOptions.Start;
+            Looper.MainLooper.Pump();
+            ICortexDecoderUnifiedXF decoder = CrossCortexDecoderUnifiedXF.Current;
+
+            decoder.SetROIRect(new Rectangle(108, 528, 864, 864));
+            decoder.EnableROIDecoding(true);
+            decoder.EnableHighlightROI(true);
+
+            Assert.StartsWith("rect -36 528 828 1392 ", AppSession.Drawn(Assert.Single(Overlays<ROIOverlayView>())));
+        }
+
+        [Fact]
+        public void HighlightROI_IsShownAgainOnANewPreview()
+        {
+            HostActivity activity = Start();
+            ICortexDecoderUnifiedXF decoder = CrossCortexDecoderUnifiedXF.Current;
+            decoder.SetROIRect(new Rectangle(100, 500, 600, 600));
+            decoder.EnableROIDecoding(true);
+            decoder.EnableHighlightROI(true);
+
+            ((ContentPage)activity.Preview.Parent).Content = new CameraPreview();
+            Looper.MainLooper.Pump();
+
+            Assert.StartsWith("rect 100 500 700 1100 ", AppSession.Drawn(Assert.Single(Overlays<ROIOverlayView>())));
+        }
+
+        [Fact]
         public void BarcodeOverlays_OutlineTheRectanglesUntilRemoved()
         {
             Start();

@@ -109,6 +109,26 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
+        public void PickListMode_GivesTheCallersToleranceLevelBack()
+        {
+            var library = com.rensanor.decoder.CortexDecoderLibrary.sharedObject(Android.App.Application.Context, "nocamera");
+
+            decoder.SetDecoderToleranceLevel(25);
+            decoder.EnablePickListMode(true);
+            Assert.Equal(0, library.ToleranceLevel);
+            decoder.EnablePickListMode(false);
+            Assert.Equal(25, library.ToleranceLevel);
+        }
+
+        [Fact]
+        public void SetUPCEProperties_SavesTheCallersStripSetting()
+        {
+            decoder.SetUPCEProperties(new UPCEProperties { enabled = true });
+
+            Assert.False(com.rensanor.symbology.Symbologies.Setting("UPCEProperties", "stripUPCESystemNumberDigitEnabled", true));
+        }
+
+        [Fact]
         public void Licence_IsRefused()
         {
             Assert.Equal(CDUnified_LicenseStatusCode.LicenseInvalid, decoder.SetLicenseKey("ANY-KEY", "ANY-CUSTOMER"));
@@ -228,7 +248,7 @@ namespace EvbeRix.Tests
         {
             Assert.Equal("1.0 (Build 1)", decoder.GetAppVersion());
             Assert.Matches(@"^ZXing\.Net \d+(\.\d+)+$", decoder.GetDecoderVersion());
-            Assert.Equal(new Version(), decoder.GetPlatformVersionNumber());
+            Assert.Equal(new Version(13, 0), decoder.GetPlatformVersionNumber());
         }
     }
 }

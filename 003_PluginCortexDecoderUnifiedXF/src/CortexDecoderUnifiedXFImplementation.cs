@@ -368,10 +368,8 @@ namespace Plugin.CortexDecoderUnifiedXF
         public void EnablePickListMode(bool enable)
         {
             mEnablePickListMode = enable;
-            // SetDecoderToleranceLevel also stores its argument in mToleranceLevel, so this call
-            // replaces the saved level with 0.
             if (enable)
-                SetDecoderToleranceLevel(0);
+                mCortexDecoderLibrary.SetDecoderToleranceLevel(0);
             else
                 SetDecoderToleranceLevel(mToleranceLevel);
             if (UICameraPreview.myCameraPreview != null)
@@ -433,9 +431,10 @@ namespace Plugin.CortexDecoderUnifiedXF
         {
             try
             {
-                // System.Version needs at least "major.minor". A single-number Android release
-                // such as "9" throws, and the catch then returns version 0.0.
-                Version version = new Version(Android.OS.Build.VERSION.Release);
+                // System.Version needs at least "major.minor", so a single-number Android release
+                // such as "9" is read as "9.0".
+                string release = Android.OS.Build.VERSION.Release;
+                Version version = new Version(release.Contains(".") ? release : release + ".0");
                 return version;
             }
             catch
@@ -1644,6 +1643,7 @@ namespace Plugin.CortexDecoderUnifiedXF
         /// <param name="enable"></param>
         public void EnableHighlightROI(bool enable)
         {
+            mEnableHighlightROI = enable;
             // The ROI outline is drawn only while ROI decoding is on. In every other case the
             // outline is cleared by passing Rectangle.Zero.
             if (enable && mEnableROI)
@@ -2912,9 +2912,6 @@ namespace Plugin.CortexDecoderUnifiedXF
             propertiesObj.Supplemental5DigitDecodingEnabled = settings.supplement5DigitEnable;
             propertiesObj.AddSpaceEnabled = settings.supplementAddSpace;
             propertiesObj.RequireSupplemental = settings.supplementRequired;
-            // StripUPCESystemNumberDigitEnabled is assigned twice, so the value from
-            // enableUPCESystem1 is the one that is saved.
-            propertiesObj.StripUPCESystemNumberDigitEnabled = settings.enableUPCESystem1;
             propertiesObj.SaveProperties();
 
         }

@@ -3,7 +3,7 @@
 // symbologies that their saved properties enable, the number of codes asked for, the region of interest when ROI
 // decoding is on, the charset asked for; each result goes to the registered callback with its data, symbology type
 // and four corners. Settings that ZXing has no use for (time limits, tolerance, DPM, preprocessing...) are taken and
-// have no effect.
+// have no effect; the tolerance level is kept, for a caller to see which level was asked for last.
 // The licence check always refuses: no key is accepted, nothing is activated, the expiry date is none (the epoch).
 // Decoding itself is not gated by the licence.
 using System;
@@ -68,6 +68,11 @@ namespace com.rensanor.decoder
         long fixedExposureTime = 10000000;
         int exposureCompensation;
         List<int[]> barcodeCorners = new List<int[]>();
+
+        /// <summary>
+        /// The decoder tolerance level last set, 10 by default.
+        /// </summary>
+        public int ToleranceLevel { get; private set; } = 10;
 
         CortexDecoderLibrary(Android.Content.Context context, string camera)
         {
@@ -157,7 +162,7 @@ namespace com.rensanor.decoder
         public CD_VerificationType getCurrentVerificationType() => verificationType;
 
         public void decoderTimeLimitInMilliseconds(int milliseconds) { }
-        public void setDecoderToleranceLevel(int level) { }
+        public void setDecoderToleranceLevel(int level) => ToleranceLevel = level;
         public void setDecoderSecurityLevel(CD_DecoderSecurityLevel level) { }
         public void enableMultiFrameDecoding(bool enable) { }
         public void enableMultiResolutionDecoding(bool enable) { }

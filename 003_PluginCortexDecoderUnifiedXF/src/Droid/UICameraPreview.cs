@@ -266,9 +266,8 @@ namespace Plugin.CortexDecoderUnifiedXF.Droid
 		internal void DisplayROI(Rectangle roi)
 		{
 			ROI = roi;
-			// Only the vertical offset is applied; the rectangle is built before the empty check
-			// but used only when non-empty.
-			Rect r = new Rect((int)roi.Left, (int)(roi.Top + yOffsetAdjustment), (int)roi.Right, (int)(roi.Bottom + yOffsetAdjustment));
+			// The rectangle is built before the empty check but used only when non-empty.
+			Rect r = new Rect((int)(roi.Left + xOffsetAdjustment), (int)(roi.Top + yOffsetAdjustment), (int)(roi.Right + xOffsetAdjustment), (int)(roi.Bottom + yOffsetAdjustment));
 			// An empty rectangle removes the frame instead of drawing one.
 			if (roi.IsEmpty)
 			{

@@ -123,5 +123,17 @@ namespace EvbeRix.Tests
             Looper.MainLooper.Pump();
             Assert.Empty(Overlays<BarcodeOverlayView>());
         }
+
+        [Fact]
+        public void FileDecode_TakesTheCameraViewOffThePreview()
+        {
+            Start();
+            int children = UICameraPreview.myCameraPreview.ChildCount;
+
+            CrossCortexDecoderUnifiedXF.Current.SetDecodeType(CD_DecodingType.CD_FileDecode);
+            Looper.MainLooper.Pump();
+
+            Assert.Equal(children - 1, UICameraPreview.myCameraPreview.ChildCount);
+        }
     }
 }

@@ -138,9 +138,9 @@ namespace Plugin.CortexDecoderUnifiedXF.Droid
 			}
 			else
 			{
-				// Reached when the decoder has no ROI size yet; preview must be non-null here or
-				// this call throws.
-				preview.Layout(l, t, r, b);
+				// Reached when the decoder has no ROI size yet or the preview has been removed; a
+				// removed preview is skipped.
+				preview?.Layout(l, t, r, b);
 			}
 
 			// Child 0 is the camera preview; every later child is an overlay covering the whole

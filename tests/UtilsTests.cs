@@ -17,6 +17,7 @@ namespace EvbeRix.Tests
             Assert.False(Utils.checkPointInPolygon(Square, 15, 5));
             Assert.False(Utils.checkPointInPolygon(Square, 5, -1));
             Assert.True(Utils.checkPointInPolygon(Square, 10, 5));
+            Assert.True(Utils.checkPointInPolygon(new[] { new Point(5, 0), new Point(10, 5), new Point(5, 10), new Point(0, 5) }, 3, 5));
             Assert.False(Utils.checkPointInPolygon(new[] { new Point(0, 0), new Point(10, 10) }, 5, 5));
         }
 

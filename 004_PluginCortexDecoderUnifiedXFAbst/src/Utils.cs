@@ -49,7 +49,10 @@ namespace Plugin.CortexDecoderUnifiedXF.Abstractions
                         return pointOnLine(polygon[i], p, polygon[next]);
                     }
 
-                    count++;
+                    if ((polygon[i].Y > p.Y) != (polygon[next].Y > p.Y))
+                    {
+                        count++;
+                    }
                 }
                 i = next;
             } while (i != 0);

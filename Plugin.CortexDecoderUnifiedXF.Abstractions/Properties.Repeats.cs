@@ -1,5 +1,5 @@
 // The enum declarations that Properties.cs repeated from CortexDecoderUnifiedXF.Enums.cs, kept here out of the
-// build: the plug-in (003) uses the members of the CortexDecoderUnifiedXF.Enums.cs copies.
+// build: the plug-in uses the members of the CortexDecoderUnifiedXF.Enums.cs copies.
 namespace Plugin.CortexDecoderUnifiedXF.Abstractions
 {
     /// <summary>

@@ -8,7 +8,7 @@ namespace Com.Rensanor.Symbology
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.rensanor.symbology']/class[@name='Symbologies.IATA2of5Properties']"
 			public partial class IATA2of5Properties : global::Java.Lang.Object, global::Com.Rensanor.Symbology.ISymbologyProperties {
 
-#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.HongKong2of5AndIATA2of5Properties.cs, whose copies the build takes
 			/// <summary>
 			/// The Register attribute on GetMinChars names this method as a string, so renaming it
 			/// breaks native registration at runtime. The delegate is built once and cached, which
@@ -236,7 +236,7 @@ namespace Com.Rensanor.Symbology
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(Landroid/content/Context;)V"), __args);
 			}
 
-#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.HongKong2of5AndIATA2of5Properties.cs, whose copies the build takes
 			static Delegate GetSetEnabled_Landroid_content_Context_ZHandler ()
 			{
 				if (cb_setEnabled_Landroid_content_Context_Z == null)
@@ -271,7 +271,7 @@ namespace Com.Rensanor.Symbology
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Landroid/content/Context;Z)V"), __args);
 			}
 
-#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.15.cs, whose copies the build takes
+#if REPEATED_BINDING_MEMBERS // these repeat Symbologies.HongKong2of5AndIATA2of5Properties.cs, whose copies the build takes
 			static Delegate GetSetMinChars_Landroid_content_Context_IHandler ()
 			{
 				if (cb_setMinChars_Landroid_content_Context_I == null)

@@ -35,7 +35,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 				Com.Rensanor.Symbology.SymbologyType javaSymbologyType = (Com.Rensanor.Symbology.SymbologyType)info.GetValue(null);
 				string javaSymbologyTypeString = javaSymbologyType.ToString();
 
-				// Kinds with no unified counterpart come back as None and are left out of the
+				// Kinds with no unified counterpart come back as Undefined and are left out of the
 				// table, so they are never stored.
 				CDUnified_SymbologyType symType = MapSymbologyTypeToUnifiedSymbologyType(javaSymbologyType);
 
@@ -77,7 +77,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 
 		/// <summary>
 		/// Each test compares against a static bound instance; the order of tests does not matter
-		/// because each kind appears once. A kind added to the decoder library maps to None until a
+		/// because each kind appears once. A kind added to the decoder library maps to Undefined until a
 		/// branch is written for it here.
 		/// </summary>
 		private static CDUnified_SymbologyType MapSymbologyTypeToUnifiedSymbologyType(Com.Rensanor.Symbology.SymbologyType symType)

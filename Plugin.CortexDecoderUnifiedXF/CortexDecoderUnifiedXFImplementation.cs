@@ -398,9 +398,8 @@ namespace Plugin.CortexDecoderUnifiedXF
         {
             Android.Content.Context context = Android.App.Application.Context;
             string versionName = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
-            // VersionCode is narrowed to int for display. Example: version name "2.1" and code 45
-            // give "2.1 (Build 45)".
-            int versionCode = (int)context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionCode;
+            // Example: version name "2.1" and code 45 give "2.1 (Build 45)".
+            int versionCode = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionCode;
             return string.Format("{0} (Build {1})", versionName, versionCode);
         }
 
@@ -434,8 +433,7 @@ namespace Plugin.CortexDecoderUnifiedXF
                 // System.Version needs at least "major.minor", so a single-number Android release
                 // such as "9" is read as "9.0".
                 string release = Android.OS.Build.VERSION.Release;
-                Version version = new Version(release.Contains(".") ? release : release + ".0");
-                return version;
+                return new Version(release.Contains(".") ? release : release + ".0");
             }
             catch
             {
@@ -1420,12 +1418,9 @@ namespace Plugin.CortexDecoderUnifiedXF
 
                             BarcodeRects newBR = new BarcodeRects(new BarcodeBounds[1] { barcodeRects.rectsArray[i] });
                             AddBarcodeOverlays(newBR, "#00ff00", 2);
-                            string finalData = data[i];
-                            string finalStr = symbologyStr[i];
-                            CDUnified_SymbologyType finalType = symbologyType[i];
                             try
                             {
-                                DecodeEventArgs dea = new DecodeEventArgs(finalData, finalStr, finalType);
+                                DecodeEventArgs dea = new DecodeEventArgs(data[i], symbologyStr[i], symbologyType[i]);
                                 decodeEvent.Invoke(this, dea);
                             }
                             catch (Exception)

@@ -218,13 +218,13 @@ namespace Plugin.CortexDecoderUnifiedXF.Droid
 			// height.
 			if (previewView.Width <= previewView.Height) //portrait mode
 			{
-				wratio = (float)previewView.Width / (float)corrSize.Height;
-				hratio = (float)previewView.Height / (float)corrSize.Width;
+				wratio = (float)previewView.Width / corrSize.Height;
+				hratio = (float)previewView.Height / corrSize.Width;
 			}
 			else
 			{
-				hratio = (float)previewView.Width / (float)corrSize.Width;
-				wratio = (float)previewView.Height / (float)corrSize.Height;
+				hratio = (float)previewView.Width / corrSize.Width;
+				wratio = (float)previewView.Height / corrSize.Height;
 			}
 
 			BarcodeOverlayView bov = new BarcodeOverlayView(mContext, outputPoints, 

@@ -2349,9 +2349,7 @@ namespace Plugin.CortexDecoderUnifiedXF
 
             propertiesObj.Enabled = settings.enabled;
             propertiesObj.AsciiModeEnabled = settings.asciiModeEnabled;
-            // outputStartStopCharactersEnabled is written to StripStartStopCharactersEnabled as it
-            // is, with no inversion.
-            propertiesObj.StripStartStopCharactersEnabled = settings.outputStartStopCharactersEnabled;
+            propertiesObj.StripStartStopCharactersEnabled = !settings.outputStartStopCharactersEnabled;
             propertiesObj.MinChars = settings.minimumLength;
 
             if (settings.checksum == Code39ChecksumEnum.Disabled)
@@ -2864,8 +2862,7 @@ namespace Plugin.CortexDecoderUnifiedXF
             var propertiesObj = new Com.Rensanor.Symbology.Symbologies.TriopticProperties();
 
             propertiesObj.Enabled = settings.enabled;
-            // As with Code 39, the output flag is written unchanged to the strip property.
-            propertiesObj.StripStartStopCharactersEnabled = settings.outputStartStopCharactersEnabled;
+            propertiesObj.StripStartStopCharactersEnabled = !settings.outputStartStopCharactersEnabled;
 
             propertiesObj.SaveProperties();
 

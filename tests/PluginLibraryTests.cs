@@ -121,11 +121,15 @@ namespace EvbeRix.Tests
         }
 
         [Fact]
-        public void SetUPCEProperties_SavesTheCallersStripSetting()
+        public void SetProperties_SaveTheCallersStripSettings()
         {
             decoder.SetUPCEProperties(new UPCEProperties { enabled = true });
+            decoder.SetCode39Properties(new Code39Properties { outputStartStopCharactersEnabled = true });
+            decoder.SetTriopticProperties(new TriopticProperties { outputStartStopCharactersEnabled = false });
 
             Assert.False(com.rensanor.symbology.Symbologies.Setting("UPCEProperties", "stripUPCESystemNumberDigitEnabled", true));
+            Assert.False(com.rensanor.symbology.Symbologies.Setting("Code39Properties", "stripStartStopCharactersEnabled", true));
+            Assert.True(com.rensanor.symbology.Symbologies.Setting("TriopticProperties", "stripStartStopCharactersEnabled", false));
         }
 
         [Fact]
